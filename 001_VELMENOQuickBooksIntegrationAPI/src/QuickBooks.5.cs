@@ -1,6 +1,5 @@
 using System.Data ;
 using System.Xml ;
-using QBXMLRP2Lib ;
 using VELMENO.QuickBooks.Integration.Service ;
 using System.Windows.Forms ;
 using System;

@@ -816,9 +816,6 @@ namespace VELMENO.QuickBooks.Integration.API
         public string statusMessage = "";
         public string result = "";
         public string TransactionID = "";
-        public Interop.QBXMLRP2.RequestProcessor2 rp = null;
-        public String ticket = null;
-        public String QuickBooksFileLocation = "";
 
         private struct Foo
         {

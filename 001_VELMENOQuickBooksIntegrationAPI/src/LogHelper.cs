@@ -107,6 +107,25 @@ namespace VELMENO.QuickBooks.Integration
             }
         }
 
+        /// <summary>
+        /// Writes one line to the same event log; with addTimeStamp the line starts with the time.
+        /// </summary>
+        public static void LogMessageToFile(string message, bool addTimeStamp)
+        {
+            string strategicDir = Application.StartupPath;
+            if (!strategicDir.EndsWith("\\")) strategicDir += "\\";
+            string logPath = "EventLog_" + DateTime.Now.ToString("yyyyMMdd") + ".txt";
+            StreamWriter sw = File.AppendText(strategicDir + logPath);
+            try
+            {
+                sw.WriteLine(addTimeStamp ? string.Format("{0:G}: {1}", DateTime.Now, message) : message);
+            }
+            finally
+            {
+                sw.Close();
+            }
+        }
+
         private static string CompileMessage(string message, Exception ex)
         {
             string txt = "";
