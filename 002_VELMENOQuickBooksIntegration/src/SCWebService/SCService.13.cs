@@ -309,18 +309,6 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
-        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/UpdateVendorInvoicePaymentAsExported", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int UpdateVendorInvoicePaymentAsExported(string PaymentID) {
-            // PaymentID is a string here, while QB_GetVendorInvoicePayments takes PaymentID as an
-            // int. An id used with that call has to be turned into text before it is passed here.
-            object[] results = this.Invoke("UpdateVendorInvoicePaymentAsExported", new object[] {
-                        PaymentID});
-            return ((int)(results[0]));
-        }
-        
-        /// <remarks/>
         public void UpdateVendorInvoicePaymentAsExportedAsync(string PaymentID) {
             this.UpdateVendorInvoicePaymentAsExportedAsync(PaymentID, null);
         }
@@ -475,23 +463,6 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.QB_GetVendorInvoicesByCompanyAndDateRangeCompleted(this, new QB_GetVendorInvoicesByCompanyAndDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
-        }
-        
-        /// <remarks/>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
-        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetVendorInvoicePayments", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable QB_GetVendorInvoicePayments(System.DateTime StartDate, System.DateTime EndDate, int ClientID, int CompanyID, string VendorName, int PaymentID) {
-            // Six values are sent. The vendor is given by name as text, the payment by an int
-            // PaymentID, and there is no invoice number or type.
-            object[] results = this.Invoke("QB_GetVendorInvoicePayments", new object[] {
-                        StartDate,
-                        EndDate,
-                        ClientID,
-                        CompanyID,
-                        VendorName,
-                        PaymentID});
-            return ((System.Data.DataTable)(results[0]));
         }
         
         /// <remarks/>

@@ -49,42 +49,6 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         }
         
         /// <summary>
-        /// Both headers are read from members named ServiceOptionsValue and AuthHeaderValue on this
-        /// proxy. Set them before calling, or the headers are left out of the request.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
-        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetShippedOrdersDetailsByCompanyAndDateRange", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable QB_GetShippedOrdersDetailsByCompanyAndDateRange(System.DateTime StartDate, System.DateTime EndDate, int ClientID, System.Data.DataTable dtCompanies, string Channel, string OrderIDFrom, string OrderIDTo, string DoNotIncludeCustomerShippingForOverstockOrders, string DoNotIncludeCustomerShippingForSmartBargainsOrders, string ProcessOrdersOnlyIfSettlementDataAvailable, string ProcessOrdersOnlyIfSettlementDataAvailableForEbay, string ExcludeWholeSaleOrderThatAreNotFullyPaid, string ProcessOrdersOnlyIfSettlementDataAvailableForJet, string ProcessOrdersOnlyIfSettlementDataAvailableForSears, string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom, string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart, string DoNotPostDiscountOnSplittedOrders) {
-            // The order of items in this array must match the parameter order of the web method,
-            // because the framework binds them by position. This operation and its _KitComponents
-            // variant list their flags in different orders, so argument lists cannot be shared
-            // between them.
-            object[] results = this.Invoke("QB_GetShippedOrdersDetailsByCompanyAndDateRange", new object[] {
-                        StartDate,
-                        EndDate,
-                        ClientID,
-                        dtCompanies,
-                        Channel,
-                        OrderIDFrom,
-                        OrderIDTo,
-                        DoNotIncludeCustomerShippingForOverstockOrders,
-                        DoNotIncludeCustomerShippingForSmartBargainsOrders,
-                        ProcessOrdersOnlyIfSettlementDataAvailable,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForEbay,
-                        ExcludeWholeSaleOrderThatAreNotFullyPaid,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForJet,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForSears,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForWalmart,
-                        DoNotPostDiscountOnSplittedOrders});
-            // The response is expected to carry one DataTable in slot 0. A response of another
-            // type makes this cast throw InvalidCastException. A null result comes back as null
-            // without throwing.
-            return ((System.Data.DataTable)(results[0]));
-        }
-        
-        /// <summary>
         /// Forwards with a null user state, so the completion event cannot tell overlapping calls
         /// apart.
         /// </summary>
@@ -133,40 +97,6 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.QB_GetShippedOrdersDetailsByCompanyAndDateRangeCompleted(this, new QB_GetShippedOrdersDetailsByCompanyAndDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
-        }
-        
-        /// <summary>
-        /// This method uses the same two SOAP headers as the others. Set ServiceOptionsValue and
-        /// AuthHeaderValue before calling.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
-        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetShippedOrdersDetailsByCompanyAndDateRange_KitComponents", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable QB_GetShippedOrdersDetailsByCompanyAndDateRange_KitComponents(System.DateTime StartDate, System.DateTime EndDate, int ClientID, System.Data.DataTable dtCompanies, string Channel, string OrderIDFrom, string OrderIDTo, string DoNotIncludeCustomerShippingForOverstockOrders, string DoNotIncludeCustomerShippingForSmartBargainsOrders, string ProcessOrdersOnlyIfSettlementDataAvailable, string ProcessOrdersOnlyIfSettlementDataAvailableForEbay, string ProcessOrdersOnlyIfSettlementDataAvailableForJet, string ProcessOrdersOnlyIfSettlementDataAvailableForSears, string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom, string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart, string ShowSalePriceOnComponent, string ExcludeWholeSaleOrderThatAreNotFullyPaid, string DoNotPostDiscountOnSplittedOrders) {
-            // Here ExcludeWholeSaleOrderThatAreNotFullyPaid comes after the settlement flags and
-            // ShowSalePriceOnComponent, unlike in the non-kit operation. Keep this array in the
-            // order of the method's parameters, because the binding is positional.
-            object[] results = this.Invoke("QB_GetShippedOrdersDetailsByCompanyAndDateRange_KitComponents", new object[] {
-                        StartDate,
-                        EndDate,
-                        ClientID,
-                        dtCompanies,
-                        Channel,
-                        OrderIDFrom,
-                        OrderIDTo,
-                        DoNotIncludeCustomerShippingForOverstockOrders,
-                        DoNotIncludeCustomerShippingForSmartBargainsOrders,
-                        ProcessOrdersOnlyIfSettlementDataAvailable,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForEbay,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForJet,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForSears,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom,
-                        ProcessOrdersOnlyIfSettlementDataAvailableForWalmart,
-                        ShowSalePriceOnComponent,
-                        ExcludeWholeSaleOrderThatAreNotFullyPaid,
-                        DoNotPostDiscountOnSplittedOrders});
-            // Slot 0 must hold a DataTable. Any other type makes the cast throw.
-            return ((System.Data.DataTable)(results[0]));
         }
         
         /// <summary>
@@ -268,27 +198,6 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
                 // args.
                 this.GetShippedOrdersByCompanyAndDateRangeCompleted(this, new GetShippedOrdersByCompanyAndDateRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
-        }
-        
-        /// <summary>
-        /// This method sends both SOAP headers.
-        /// </summary>
-        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
-        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetQBAccountsByCompanyAndChannel", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public System.Data.DataTable GetQBAccountsByCompanyAndChannel(int ClientID, string CompanyID, string ChannelID, string OrderIDFrom, string OrderIDTo, string StartDate, string EndDate) {
-            // StartDate and EndDate are strings, not DateTime values, so they reach the service
-            // exactly as the caller formats them. Keep the positional order intact.
-            object[] results = this.Invoke("GetQBAccountsByCompanyAndChannel", new object[] {
-                        ClientID,
-                        CompanyID,
-                        ChannelID,
-                        OrderIDFrom,
-                        OrderIDTo,
-                        StartDate,
-                        EndDate});
-            // Slot 0 must hold a DataTable. Any other type makes the cast throw.
-            return ((System.Data.DataTable)(results[0]));
         }
         
         /// <summary>

@@ -11,10 +11,6 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="SCServiceSoap", Namespace="http://api.sellercloud.com/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(MarshalByRefObject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ProductImageBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BusinessEntityBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Address[]))]
     public partial class SCService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private AuthHeader authHeaderValueField;
@@ -2636,5 +2632,853 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         private System.Threading.SendOrPostCallback KitPrepare_RemovePrepared_ForUser4OperationCompleted;
         
         private bool useDefaultCredentialsSetExplicitly;
+
+        /// <summary>
+        /// The default endpoint is a local address, so callers that reach a real server must set
+        /// Url after construction. Doing so goes through the Url override below, which may also
+        /// change the credential setting.
+        /// </summary>
+        public SCService()
+        {
+            // This assigns through the Url override, not base.Url directly. The override reads
+            // base.Url before it has ever been set and compares it against the new value.
+            this.Url = "http://localhost:82/SCService.asmx";
+            // The credential flag is decided once, from the starting URL. When that URL is local,
+            // later Url changes may still switch default credentials off. When it is not, the flag
+            // is set and later Url changes never touch credentials.
+            if ((this.IsLocalFileSystemWebService(this.Url) == true))
+            {
+                // This assigns base.UseDefaultCredentials directly, so it does not go through the
+                // property override below, which would mark the flag as set.
+                this.UseDefaultCredentials = true;
+                // The flag must stay false so that this default counts as automatic. The Url
+                // setter then switches default credentials off again if the proxy is pointed away
+                // from a local service.
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else
+            {
+                // With a non-local starting URL, the credential setting is treated as the caller's
+                // choice from the start, so no later Url assignment changes it.
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+
+        /// <summary>
+        /// This holds the SOAP authentication header object for this proxy instance. The same
+        /// instance is reused on every call made through the proxy until it is replaced, so change
+        /// it before starting a call rather than while one is running.
+        /// </summary>
+        public AuthHeader AuthHeaderValue
+        {
+            get
+            {
+                return this.authHeaderValueField;
+            }
+            set
+            {
+                this.authHeaderValueField = value;
+            }
+        }
+
+        /// <summary>
+        /// This holds the service options header object for this proxy instance. Like
+        /// AuthHeaderValue, it applies to every later call on this proxy until it is reassigned.
+        /// </summary>
+        public ServiceOptions ServiceOptionsValue
+        {
+            get
+            {
+                return this.serviceOptionsValueField;
+            }
+            set
+            {
+                this.serviceOptionsValueField = value;
+            }
+        }
+
+        /// <summary>
+        /// This hides the base Url so that changing endpoints can also undo the automatic
+        /// default-credentials choice made in the constructor. Code that holds the proxy typed as
+        /// SoapHttpClientProtocol calls the base setter instead and skips this logic.
+        /// </summary>
+        public new string Url
+        {
+            get
+            {
+                return base.Url;
+            }
+            set
+            {
+                // Default credentials are switched off only when all three conditions hold: the
+                // current URL is local, nobody has set UseDefaultCredentials explicitly, and the
+                // new URL is not local. For example, moving from the local default to a remote
+                // server drops Windows credentials, while moving from one remote URL to another
+                // leaves them alone.
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false)))
+                {
+                    // Windows credentials that were enabled only because the default address was
+                    // local are not carried over to a non-local server.
+                    base.UseDefaultCredentials = false;
+                }
+                // The old URL has to be tested before this assignment, because afterwards base.Url
+                // already holds the new value and the local check would compare the wrong address.
+                base.Url = value;
+            }
+        }
+
+        /// <summary>
+        /// This hides the base property so that any assignment, true or false, records that the
+        /// caller chose the setting. After that, the Url setter never overrides it.
+        /// </summary>
+        public new bool UseDefaultCredentials
+        {
+            get
+            {
+                return base.UseDefaultCredentials;
+            }
+            set
+            {
+                // This goes to the base property directly, because assigning
+                // this.UseDefaultCredentials here would recurse into this setter.
+                base.UseDefaultCredentials = value;
+                // Once this is set, it stays set for the life of the proxy. Nothing shown ever
+                // resets it to false except the constructor.
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+        /// <summary>
+        /// Both headers are read from members named ServiceOptionsValue and AuthHeaderValue on this
+        /// proxy. Set them before calling, or the headers are left out of the request.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetShippedOrdersDetailsByCompanyAndDateRange", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_GetShippedOrdersDetailsByCompanyAndDateRange(System.DateTime StartDate, System.DateTime EndDate, int ClientID, System.Data.DataTable dtCompanies, string Channel, string OrderIDFrom, string OrderIDTo, string DoNotIncludeCustomerShippingForOverstockOrders, string DoNotIncludeCustomerShippingForSmartBargainsOrders, string ProcessOrdersOnlyIfSettlementDataAvailable, string ProcessOrdersOnlyIfSettlementDataAvailableForEbay, string ExcludeWholeSaleOrderThatAreNotFullyPaid, string ProcessOrdersOnlyIfSettlementDataAvailableForJet, string ProcessOrdersOnlyIfSettlementDataAvailableForSears, string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom, string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart, string DoNotPostDiscountOnSplittedOrders) {
+            // The order of items in this array must match the parameter order of the web method,
+            // because the framework binds them by position. This operation and its _KitComponents
+            // variant list their flags in different orders, so argument lists cannot be shared
+            // between them.
+            object[] results = this.Invoke("QB_GetShippedOrdersDetailsByCompanyAndDateRange", new object[] {
+                        StartDate,
+                        EndDate,
+                        ClientID,
+                        dtCompanies,
+                        Channel,
+                        OrderIDFrom,
+                        OrderIDTo,
+                        DoNotIncludeCustomerShippingForOverstockOrders,
+                        DoNotIncludeCustomerShippingForSmartBargainsOrders,
+                        ProcessOrdersOnlyIfSettlementDataAvailable,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForEbay,
+                        ExcludeWholeSaleOrderThatAreNotFullyPaid,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForJet,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForSears,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForWalmart,
+                        DoNotPostDiscountOnSplittedOrders});
+            // The response is expected to carry one DataTable in slot 0. A response of another
+            // type makes this cast throw InvalidCastException. A null result comes back as null
+            // without throwing.
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <summary>
+        /// This method uses the same two SOAP headers as the others. Set ServiceOptionsValue and
+        /// AuthHeaderValue before calling.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetShippedOrdersDetailsByCompanyAndDateRange_KitComponents", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_GetShippedOrdersDetailsByCompanyAndDateRange_KitComponents(System.DateTime StartDate, System.DateTime EndDate, int ClientID, System.Data.DataTable dtCompanies, string Channel, string OrderIDFrom, string OrderIDTo, string DoNotIncludeCustomerShippingForOverstockOrders, string DoNotIncludeCustomerShippingForSmartBargainsOrders, string ProcessOrdersOnlyIfSettlementDataAvailable, string ProcessOrdersOnlyIfSettlementDataAvailableForEbay, string ProcessOrdersOnlyIfSettlementDataAvailableForJet, string ProcessOrdersOnlyIfSettlementDataAvailableForSears, string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom, string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart, string ShowSalePriceOnComponent, string ExcludeWholeSaleOrderThatAreNotFullyPaid, string DoNotPostDiscountOnSplittedOrders) {
+            // Here ExcludeWholeSaleOrderThatAreNotFullyPaid comes after the settlement flags and
+            // ShowSalePriceOnComponent, unlike in the non-kit operation. Keep this array in the
+            // order of the method's parameters, because the binding is positional.
+            object[] results = this.Invoke("QB_GetShippedOrdersDetailsByCompanyAndDateRange_KitComponents", new object[] {
+                        StartDate,
+                        EndDate,
+                        ClientID,
+                        dtCompanies,
+                        Channel,
+                        OrderIDFrom,
+                        OrderIDTo,
+                        DoNotIncludeCustomerShippingForOverstockOrders,
+                        DoNotIncludeCustomerShippingForSmartBargainsOrders,
+                        ProcessOrdersOnlyIfSettlementDataAvailable,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForEbay,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForJet,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForSears,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForWalmart,
+                        ShowSalePriceOnComponent,
+                        ExcludeWholeSaleOrderThatAreNotFullyPaid,
+                        DoNotPostDiscountOnSplittedOrders});
+            // Slot 0 must hold a DataTable. Any other type makes the cast throw.
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <summary>
+        /// This method sends both SOAP headers.
+        /// </summary>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetQBAccountsByCompanyAndChannel", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetQBAccountsByCompanyAndChannel(int ClientID, string CompanyID, string ChannelID, string OrderIDFrom, string OrderIDTo, string StartDate, string EndDate) {
+            // StartDate and EndDate are strings, not DateTime values, so they reach the service
+            // exactly as the caller formats them. Keep the positional order intact.
+            object[] results = this.Invoke("GetQBAccountsByCompanyAndChannel", new object[] {
+                        ClientID,
+                        CompanyID,
+                        ChannelID,
+                        OrderIDFrom,
+                        OrderIDTo,
+                        StartDate,
+                        EndDate});
+            // Slot 0 must hold a DataTable. Any other type makes the cast throw.
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetVendorInvoicePayments", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_GetVendorInvoicePayments(System.DateTime StartDate, System.DateTime EndDate, int ClientID, int CompanyID, string VendorName, int PaymentID) {
+            // Six values are sent. The vendor is given by name as text, the payment by an int
+            // PaymentID, and there is no invoice number or type.
+            object[] results = this.Invoke("QB_GetVendorInvoicePayments", new object[] {
+                        StartDate,
+                        EndDate,
+                        ClientID,
+                        CompanyID,
+                        VendorName,
+                        PaymentID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/UpdateVendorInvoicePaymentAsExported", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int UpdateVendorInvoicePaymentAsExported(string PaymentID) {
+            // PaymentID is a string here, while QB_GetVendorInvoicePayments takes PaymentID as an
+            // int. An id used with that call has to be turned into text before it is passed here.
+            object[] results = this.Invoke("UpdateVendorInvoicePaymentAsExported", new object[] {
+                        PaymentID});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetClientID", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetClientID() {
+            object[] results = this.Invoke("GetClientID", new object[0]);
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetClientName", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetClientName(int ClientID) {
+            object[] results = this.Invoke("GetClientName", new object[] {
+                        ClientID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetClientSetting", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet QB_GetClientSetting(string SettingName, int ClientID) {
+            object[] results = this.Invoke("QB_GetClientSetting", new object[] {
+                        SettingName,
+                        ClientID});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetShippedOrdersByCompanyAndDateRange", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_GetShippedOrdersByCompanyAndDateRange(System.DateTime StartDate, System.DateTime EndDate, int ClientID, string CompanyName, string Channel, string OrderIDFrom, string OrderIDTo, string ProcessOrdersOnlyIfSettlementDataAvailable, string ProcessOrdersOnlyIfSettlementDataAvailableForEbay, string ExcludeWholeSaleOrderThatAreNotFullyPaid, string ProcessOrdersOnlyIfSettlementDataAvailableForJet, string ProcessOrdersOnlyIfSettlementDataAvailableForSears, string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom, string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart) {
+            object[] results = this.Invoke("QB_GetShippedOrdersByCompanyAndDateRange", new object[] {
+                        StartDate,
+                        EndDate,
+                        ClientID,
+                        CompanyName,
+                        Channel,
+                        OrderIDFrom,
+                        OrderIDTo,
+                        ProcessOrdersOnlyIfSettlementDataAvailable,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForEbay,
+                        ExcludeWholeSaleOrderThatAreNotFullyPaid,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForJet,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForSears,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom,
+                        ProcessOrdersOnlyIfSettlementDataAvailableForWalmart});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_JE_GetChannels", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_JE_GetChannels(int ClientID) {
+            object[] results = this.Invoke("QB_JE_GetChannels", new object[] {
+                        ClientID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_JE_GetCompanies", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_JE_GetCompanies(int ClientID, string UserName) {
+            object[] results = this.Invoke("QB_JE_GetCompanies", new object[] {
+                        ClientID,
+                        UserName});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetPaymentTerms", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_GetPaymentTerms(int ClientID) {
+            object[] results = this.Invoke("QB_GetPaymentTerms", new object[] {
+                        ClientID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/InsertandUpdateQBSettings", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void InsertandUpdateQBSettings(int ID, int ClientID, int CompanyID, int ChannelID, string QBDebitAccountFullName, string QBDebitCustomerFullName, string QBCreditAccountFullName, string QBCreditCustomerFullName, string JournalEntryType) {
+            this.Invoke("InsertandUpdateQBSettings", new object[] {
+                        ID,
+                        ClientID,
+                        CompanyID,
+                        ChannelID,
+                        QBDebitAccountFullName,
+                        QBDebitCustomerFullName,
+                        QBCreditAccountFullName,
+                        QBCreditCustomerFullName,
+                        JournalEntryType});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/InsertandUpdateQBBankAccountSettings", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void InsertandUpdateQBBankAccountSettings(int ID, int ClientID, int CompanyID, int ChannelID, string BankAccountName) {
+            this.Invoke("InsertandUpdateQBBankAccountSettings", new object[] {
+                        ID,
+                        ClientID,
+                        CompanyID,
+                        ChannelID,
+                        BankAccountName});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetAllQBSettingsByCompanyAndChannel", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetAllQBSettingsByCompanyAndChannel(int CompanyID, int ChannelID, string SettlementID, int ClientID) {
+            object[] results = this.Invoke("GetAllQBSettingsByCompanyAndChannel", new object[] {
+                        CompanyID,
+                        ChannelID,
+                        SettlementID,
+                        ClientID});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/UpdateOrderAsExported", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateOrderAsExported(int OrderID) {
+            this.Invoke("UpdateOrderAsExported", new object[] {
+                        OrderID});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetVendorInvoicePaymentsDetails", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_GetVendorInvoicePaymentsDetails(System.DateTime StartDate, System.DateTime EndDate, int ClientID, int CompanyID, string VendorName, int PaymentID) {
+            object[] results = this.Invoke("QB_GetVendorInvoicePaymentsDetails", new object[] {
+                        StartDate,
+                        EndDate,
+                        ClientID,
+                        CompanyID,
+                        VendorName,
+                        PaymentID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.sellercloud.com/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://api.sellercloud.com/", IsNullable=false)]
+    public partial class ServiceOptions : System.Web.Services.Protocols.SoapHeader {
+        
+        private bool alwaysRecalculateWeightField;
+        
+        private bool calculateWeightIgnoreZeroWeightProductsField;
+        
+        private bool allowAnyProductShippingMethodsField;
+        
+        private bool fetchUserDefinedColumnsForProductsField;
+        
+        private bool fetchUserDefinedColumnsForOrderField;
+        
+        private bool skipBundleItemQtyUpdatingField;
+        
+        private bool doNotGetClientUserField;
+        
+        private bool skipCWAShippingRulesField;
+        
+        private bool dontIncludePORMAImagesField;
+        
+        private bool includeClientUserAddressBookField;
+        
+        private bool saveOrderPackageDimensionsField;
+        
+        private bool includeClientUserDocumentsField;
+        
+        private bool includeOrderTargetInfoField;
+        
+        private bool includeWalmartOrderSpecificDataField;
+        
+        private bool skipProductMetadataField;
+        
+        private bool includePODetailsField;
+        
+        private bool includeShippingSuggestionsField;
+        
+        private bool createNewProductsField;
+        
+        private bool splitItemsField;
+        
+        private bool paymentNotNeededField;
+        
+        private string debugInfoField;
+        
+        private bool doNotDownloadImageDataField;
+        
+        private bool bulkWipeRelationshipsField;
+        
+        private bool bulkDeleteShadowsField;
+        
+        private bool bulkResetOffsetQtyField;
+        
+        private bool useCacheField;
+        
+        private bool dontNeedCompanyProfileField;
+        
+        private System.Xml.XmlAttribute[] anyAttrField;
+        
+        /// <remarks/>
+        public bool AlwaysRecalculateWeight {
+            get {
+                return this.alwaysRecalculateWeightField;
+            }
+            set {
+                this.alwaysRecalculateWeightField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool CalculateWeightIgnoreZeroWeightProducts {
+            get {
+                return this.calculateWeightIgnoreZeroWeightProductsField;
+            }
+            set {
+                this.calculateWeightIgnoreZeroWeightProductsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool AllowAnyProductShippingMethods {
+            get {
+                return this.allowAnyProductShippingMethodsField;
+            }
+            set {
+                this.allowAnyProductShippingMethodsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool FetchUserDefinedColumnsForProducts {
+            get {
+                return this.fetchUserDefinedColumnsForProductsField;
+            }
+            set {
+                this.fetchUserDefinedColumnsForProductsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool FetchUserDefinedColumnsForOrder {
+            get {
+                return this.fetchUserDefinedColumnsForOrderField;
+            }
+            set {
+                this.fetchUserDefinedColumnsForOrderField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool SkipBundleItemQtyUpdating {
+            get {
+                return this.skipBundleItemQtyUpdatingField;
+            }
+            set {
+                this.skipBundleItemQtyUpdatingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool DoNotGetClientUser {
+            get {
+                return this.doNotGetClientUserField;
+            }
+            set {
+                this.doNotGetClientUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool SkipCWAShippingRules {
+            get {
+                return this.skipCWAShippingRulesField;
+            }
+            set {
+                this.skipCWAShippingRulesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool DontIncludePORMAImages {
+            get {
+                return this.dontIncludePORMAImagesField;
+            }
+            set {
+                this.dontIncludePORMAImagesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeClientUserAddressBook {
+            get {
+                return this.includeClientUserAddressBookField;
+            }
+            set {
+                this.includeClientUserAddressBookField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool SaveOrderPackageDimensions {
+            get {
+                return this.saveOrderPackageDimensionsField;
+            }
+            set {
+                this.saveOrderPackageDimensionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeClientUserDocuments {
+            get {
+                return this.includeClientUserDocumentsField;
+            }
+            set {
+                this.includeClientUserDocumentsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeOrderTargetInfo {
+            get {
+                return this.includeOrderTargetInfoField;
+            }
+            set {
+                this.includeOrderTargetInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeWalmartOrderSpecificData {
+            get {
+                return this.includeWalmartOrderSpecificDataField;
+            }
+            set {
+                this.includeWalmartOrderSpecificDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool SkipProductMetadata {
+            get {
+                return this.skipProductMetadataField;
+            }
+            set {
+                this.skipProductMetadataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludePODetails {
+            get {
+                return this.includePODetailsField;
+            }
+            set {
+                this.includePODetailsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool IncludeShippingSuggestions {
+            get {
+                return this.includeShippingSuggestionsField;
+            }
+            set {
+                this.includeShippingSuggestionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool CreateNewProducts {
+            get {
+                return this.createNewProductsField;
+            }
+            set {
+                this.createNewProductsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool SplitItems {
+            get {
+                return this.splitItemsField;
+            }
+            set {
+                this.splitItemsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool PaymentNotNeeded {
+            get {
+                return this.paymentNotNeededField;
+            }
+            set {
+                this.paymentNotNeededField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DebugInfo {
+            get {
+                return this.debugInfoField;
+            }
+            set {
+                this.debugInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool DoNotDownloadImageData {
+            get {
+                return this.doNotDownloadImageDataField;
+            }
+            set {
+                this.doNotDownloadImageDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool BulkWipeRelationships {
+            get {
+                return this.bulkWipeRelationshipsField;
+            }
+            set {
+                this.bulkWipeRelationshipsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool BulkDeleteShadows {
+            get {
+                return this.bulkDeleteShadowsField;
+            }
+            set {
+                this.bulkDeleteShadowsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool BulkResetOffsetQty {
+            get {
+                return this.bulkResetOffsetQtyField;
+            }
+            set {
+                this.bulkResetOffsetQtyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool UseCache {
+            get {
+                return this.useCacheField;
+            }
+            set {
+                this.useCacheField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool DontNeedCompanyProfile {
+            get {
+                return this.dontNeedCompanyProfileField;
+            }
+            set {
+                this.dontNeedCompanyProfileField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr {
+            get {
+                return this.anyAttrField;
+            }
+            set {
+                this.anyAttrField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.sellercloud.com/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://api.sellercloud.com/", IsNullable=false)]
+    public partial class AuthHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        private string applicationNameField;
+        
+        private string applicationVersionField;
+        
+        private string deviceIDField;
+        
+        private bool validateDeviceIDField;
+        
+        private string userNameField;
+        
+        private string passwordField;
+
+        private System.Xml.XmlAttribute[] anyAttrField;
+
+        /// <remarks/>
+        public string ApplicationName {
+            get {
+                return this.applicationNameField;
+            }
+            set {
+                this.applicationNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ApplicationVersion {
+            get {
+                return this.applicationVersionField;
+            }
+            set {
+                this.applicationVersionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DeviceID {
+            get {
+                return this.deviceIDField;
+            }
+            set {
+                this.deviceIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ValidateDeviceID {
+            get {
+                return this.validateDeviceIDField;
+            }
+            set {
+                this.validateDeviceIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr {
+            get {
+                return this.anyAttrField;
+            }
+            set {
+                this.anyAttrField = value;
+            }
+        }
     }
 }
