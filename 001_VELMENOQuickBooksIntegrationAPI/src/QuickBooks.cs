@@ -260,6 +260,7 @@ namespace VELMENO.QuickBooks.Integration.API
                     // belongs to a session opened on this connection. Reversing the two calls
                     // would leave the ticket pointing at a closed connection.
                     this.rp.EndSession(this.ticket);
+                    this.ticket = null;
                 }
                 if (this.rp != null)
                 {

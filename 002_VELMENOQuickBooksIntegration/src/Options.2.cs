@@ -9,7 +9,6 @@ using VELMENO.QuickBooks.Integration.API;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using QuickBridgeSupport;
 using System.Collections.Concurrent;
 
 namespace VELMENO.QuickBooks.Integration
@@ -128,8 +127,8 @@ namespace VELMENO.QuickBooks.Integration
                     RegistryDataHelper.SetRegistryValue("PriceFallOrderPaymentOption", "0");
                 if (RegistryDataHelper.GetRegistryValue("LocalStoreOrderPaymentOption") == "NOT FOUND")
                     RegistryDataHelper.SetRegistryValue("LocalStoreOrderPaymentOption", "0");
-                if (RegistryDataHelper.GetRegistryValue("OverStockOrderPaymentOption") == "NOT FOUND")
-                    RegistryDataHelper.SetRegistryValue("OverStockOrderPaymentOption", "0");
+                if (RegistryDataHelper.GetRegistryValue("OverstockOrderPaymentOption") == "NOT FOUND")
+                    RegistryDataHelper.SetRegistryValue("OverstockOrderPaymentOption", "0");
                 if (RegistryDataHelper.GetRegistryValue("BackMarketOrderPaymentOption") == "NOT FOUND")
                     RegistryDataHelper.SetRegistryValue("BackMarketOrderPaymentOption", "0");
                 if (RegistryDataHelper.GetRegistryValue("WayfairOrderPaymentOption") == "NOT FOUND")
@@ -297,10 +296,10 @@ namespace VELMENO.QuickBooks.Integration
                                                 RegistryDataHelper.GetRegistryValue("DrugStoreOrderPaymentOption"), RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForDrugStoreOrders"));
                 dgvCustomerName.Rows.Add("PriceFall", RegistryDataHelper.GetRegistryValueForGV("UseGenericPriceFallCustomerNameForAllPriceFallOrders"),
                                                 RegistryDataHelper.GetRegistryValue("PriceFallOrderPaymentOption"), RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForPriceFallOrders"));
-                // The row label is "Overstock" while the registry keys use "OverStock"; the label
-                // is what the filter and the sort see.
-                dgvCustomerName.Rows.Add("Overstock", RegistryDataHelper.GetRegistryValueForGV("UseGenericOverStockCustomerNameForAllOverStockOrders"),
-                                                RegistryDataHelper.GetRegistryValue("OverStockOrderPaymentOption"), RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForOverStockOrders"));
+                // The row label "Overstock" is also how its registry keys are spelled, since Save
+                // builds them from the label; the label is what the filter and the sort see.
+                dgvCustomerName.Rows.Add("Overstock", RegistryDataHelper.GetRegistryValueForGV("UseGenericOverstockCustomerNameForAllOverstockOrders"),
+                                                RegistryDataHelper.GetRegistryValue("OverstockOrderPaymentOption"), RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForOverstockOrders"));
                 dgvCustomerName.Rows.Add("BackMarket", RegistryDataHelper.GetRegistryValueForGV("UseGenericBackMarketCustomerNameForAllBackMarketOrders"),
                                                 RegistryDataHelper.GetRegistryValue("BackMarketOrderPaymentOption"), RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForBackMarketOrders"));
                 dgvCustomerName.Rows.Add("Wayfair", RegistryDataHelper.GetRegistryValueForGV("UseGenericWayfairCustomerNameForAllWayfairOrders"),

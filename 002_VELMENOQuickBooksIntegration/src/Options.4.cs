@@ -7,8 +7,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Diagnostics;
-using VELMENO.QuickBooks.Integration.API.Constants;
-using VELMENO.QuickBooks.Integration.API.QBSDKHelper;
 
 namespace VELMENO.QuickBooks.Integration
 {

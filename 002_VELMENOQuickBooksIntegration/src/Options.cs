@@ -194,7 +194,7 @@ namespace VELMENO.QuickBooks.Integration
         private RadioButton rbPostPOInSummary;
         private RadioButton rbPostPOInDetail;
         private RadioButton rbUseVendorInvoiceNumOnPO;
-        private RadioButton rbUseEvnoLiaPONumber;
+        private RadioButton rbUseSellerCloudPONumber;
         private Panel panel3;
         private Label label14;
         private Label label15;
@@ -205,7 +205,7 @@ namespace VELMENO.QuickBooks.Integration
         private Label lblCustomClass2;
         private RadioButton rbDoNotPostProductClass;
         private RadioButton rbUseProductClass;
-        private RadioButton rbUseEvnoLiaAsProductClass;
+        private RadioButton rbUseSellerCloudAsProductClass;
         private Label label17;
         private RadioButton rbUseWarehouseAsProductClass;
         private DataGridViewTextBoxColumn ColumnChannel;

@@ -122,7 +122,7 @@ namespace VELMENO.QuickBooks.Integration
             UseGenericWayfairCustomerNameForAllWayfairOrders = RegistryDataHelper.GetRegistryValue("UseGenericWayfairCustomerNameForAllWayfairOrders");
             UseGenericWayfairCustomerNameForAllWayfairOrders = UseGenericWayfairCustomerNameForAllWayfairOrders.ToUpper();
 
-            UseGenericOverStockCustomerNameForAllOverStockOrders = RegistryDataHelper.GetRegistryValue("UseGenericOverStockCustomerNameForAllOverStockOrders");
+            UseGenericOverStockCustomerNameForAllOverStockOrders = RegistryDataHelper.GetRegistryValue("UseGenericOverstockCustomerNameForAllOverstockOrders");
             UseGenericOverStockCustomerNameForAllOverStockOrders = UseGenericOverStockCustomerNameForAllOverStockOrders.ToUpper();
 
             UseGenericBackMarketCustomerNameForAllBackMarketOrders = RegistryDataHelper.GetRegistryValue("UseGenericBackMarketCustomerNameForAllBackMarketOrders");
@@ -362,7 +362,7 @@ namespace VELMENO.QuickBooks.Integration
 
             WayfairOrderPaymentOption = RegistryDataHelper.GetRegistryValue("WayfairOrderPaymentOption");
 
-            OverStockOrderPaymentOption = RegistryDataHelper.GetRegistryValue("OverStockOrderPaymentOption");
+            OverStockOrderPaymentOption = RegistryDataHelper.GetRegistryValue("OverstockOrderPaymentOption");
 
             BackMarketOrderPaymentOption = RegistryDataHelper.GetRegistryValue("BackMarketOrderPaymentOption");
 

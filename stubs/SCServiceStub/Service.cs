@@ -54,7 +54,7 @@ namespace SCServiceStub
                 DataRow r = table.NewRow();
                 foreach (DataColumn c in table.Columns)
                 {
-                    string value = (string)row.Attribute(c.ColumnName);
+                    string value = (string)row.Attribute(c.ColumnName.Replace(" ", ""));
                     if (value != null) r[c] = c.DataType == typeof(string) ? (object)value : Convert.ChangeType(value, c.DataType, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 table.Rows.Add(r);
@@ -70,6 +70,28 @@ namespace SCServiceStub
         private object GetClientName(Call c)
         {
             return (string)data.Elements("Client").Where(e => (int)e.Attribute("ID") == c.Int("ClientID")).Select(e => e.Attribute("Name")).FirstOrDefault();
+        }
+
+        private IEnumerable<XElement> Of(string element, Call c)
+        {
+            return data.Elements(element).Where(e => (int)e.Attribute("ClientID") == c.ClientID);
+        }
+
+        private object QB_GetClientSetting(Call c)
+        {
+            var ds = new DataSet("ClientSetting");
+            ds.Tables.Add(Table("ClientSetting", Of("ClientSetting", c).Where(e => (string)e.Attribute("SettingName") == c.Str("SettingName")), "SettingName", "SettingValue"));
+            return ds;
+        }
+
+        private object QB_JE_GetCompanies(Call c)
+        {
+            return Table("Companies", Of("Company", c), "ID:int", "CompanyName");
+        }
+
+        private object QB_JE_GetChannels(Call c)
+        {
+            return Table("Channels", Of("Channel", c), "ID:int", "Channel");
         }
     }
 
