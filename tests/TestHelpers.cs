@@ -51,7 +51,9 @@ namespace VELMENO.QuickBooks.Integration.Tests
         private readonly Timer timer = new Timer() { Interval = 100 };
         private readonly HashSet<Form> known;
 
-        public Dialogs(Func<Form, bool> answer = null)
+        /// <param name="answer">the button to press in a message box ("Yes", "OK", ...)</param>
+        /// <param name="drive">what the test does with a dialog that is not a message box</param>
+        public Dialogs(string answer = "OK", Action<Form> drive = null)
         {
             known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             timer.Tick += (sender, e) =>
@@ -62,7 +64,14 @@ namespace VELMENO.QuickBooks.Integration.Tests
                     // Mono's message box draws its text itself and keeps it in a field.
                     object message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
                     Texts.Add(message + " " + string.Join(" ", AllControls(form).Select(c => c.Text)) + " " + form.Text);
-                    if (answer == null || !answer(form)) form.Close();
+                    if (drive != null && message == null)
+                    {
+                        // Run after this tick, so that the dialogs it opens are answered too.
+                        form.BeginInvoke(drive, form);
+                        continue;
+                    }
+                    Button button = AllControls(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                    if (button != null) button.PerformClick(); else form.Close();
                 }
             };
             timer.Start();

@@ -79,5 +79,7 @@ namespace VELMENO.QuickBooks.Integration.API
         SBN = 76,
         GoogleExpress = 77,
         WFS = 79,
+        eBayMotor = 80,
+        BackMarket = 81,
     }
 }

@@ -36,6 +36,7 @@ namespace VELMENO.QuickBooks.Integration.API
             string UseGenericDrugStoreCustomerNameForAllDrugStoreOrders ,
             string UseGenericPriceFallCustomerNameForAllPriceFallOrders ,
             string UseGenericOverStockCustomerNameForAllOverStockOrders ,
+            string UseGenericBackMarketCustomerNameForAllBackMarketOrders ,
             string UseGenericChoxiCustomerNameForAllChoxiOrders ,
             string UseGenericWayfairCustomerNameForAllWayfairOrders ,
             string UseGenericWholesaleCustomerNameForAllWholesaleOrders ,
@@ -67,6 +68,7 @@ namespace VELMENO.QuickBooks.Integration.API
             string UseGenericNewEggBusinessCustomerNameForAllNewEggBusinessOrders ,
             string UseGenericBonanzaCustomerNameForAllBonanzaShippedOrders ,
             string UseGenericBestBuyDSCustomerNameForAllBestBuyDSOrders ,
+            string UseGenericGSCustomerNameForAllGSOrders ,
             string UseCompanyAndChannelNameAsCustomerName ,
             string TreatKitsAsGroupProductType ,
             string AutoGenerateInvoiceNumbers ,
@@ -86,7 +88,8 @@ namespace VELMENO.QuickBooks.Integration.API
             Boolean ShouldAddBillToAddress ,
             string MarkInvoiceToPrintLater ,
             string UseMultiCurrencyFeature ,
-            string UseChannelNameAsInvoiceClass
+            string UseChannelNameAsInvoiceClass ,
+            ref string TxnID
         )
         {
             #region "Declare Local Variables"
@@ -1668,6 +1671,62 @@ namespace VELMENO.QuickBooks.Integration.API
                         }
                         break;
 
+                    case OrderSourceEnum.BackMarket:
+                        if (UseGenericBackMarketCustomerNameForAllBackMarketOrders == "YES")
+                        {
+                            UserName = SC_BackMarket_Customer;
+                            UserID = SC_BackMarket_Customer;
+
+                            if (UseCompanyAndChannelNameAsCustomerName == "YES")
+                            {
+                                if (JECreditCustomerName != "")
+                                {
+                                    UserName = JECreditCustomerName;
+                                    UserID = JECreditCustomerName;
+                                }
+                                else
+                                {
+                                    UserName = CompanyName + "_" + Channel + "_Customer";
+                                    UserID = CompanyName + "_" + Channel + "_Customer";
+                                }
+
+                                if (QuickBooksCustomer != "")
+                                {
+                                    UserName = QuickBooksCustomer;
+                                    UserID = QuickBooksCustomer;
+                                }
+                            }
+                        }
+                        break;
+
+                    case OrderSourceEnum.GS:
+                        if (UseGenericGSCustomerNameForAllGSOrders == "YES")
+                        {
+                            UserName = SC_GS_Customer;
+                            UserID = SC_GS_Customer;
+
+                            if (UseCompanyAndChannelNameAsCustomerName == "YES")
+                            {
+                                if (JECreditCustomerName != "")
+                                {
+                                    UserName = JECreditCustomerName;
+                                    UserID = JECreditCustomerName;
+                                }
+                                else
+                                {
+                                    UserName = CompanyName + "_" + Channel + "_Customer";
+                                    UserID = CompanyName + "_" + Channel + "_Customer";
+                                }
+
+                                if (QuickBooksCustomer != "")
+                                {
+                                    UserName = QuickBooksCustomer;
+                                    UserID = QuickBooksCustomer;
+                                }
+                            }
+                        }
+                        break;
+
                     case OrderSourceEnum.BestBuyDS:
                         if (UseGenericBestBuyDSCustomerNameForAllBestBuyDSOrders == "YES")
                         {
@@ -2882,7 +2941,11 @@ namespace VELMENO.QuickBooks.Integration.API
                 var xDocument = new XmlDocument() ;
                 xDocument.LoadXml ( ret ) ;
 
-                CheckResult ( ProcessRequest ( xDocument ) , "InvoiceAdd" ) ;
+                var xResponse = ProcessRequest ( xDocument ) ;
+
+                CheckResult ( xResponse , "InvoiceAdd" ) ;
+
+                TxnID = xResponse.SelectSingleNode ( "QBXML/QBXMLMsgsRs/InvoiceAddRs/InvoiceRet/TxnID" ).InnerText ;
 
             }
         }

@@ -64,6 +64,8 @@ namespace VELMENO.QuickBooks.Integration.API
         private const string SC_NewEggBusiness_Customer = "EvnoLia NewEggBusiness Customer";
         private const string SC_Bonanza_Customer = "EvnoLia Bonanza Customer";
         private const string SC_BestBuyDS_Customer = "EvnoLia BestBuyDS Customer";
+        private const string SC_BackMarket_Customer = "EvnoLia BackMarket Customer";
+        private const string SC_GS_Customer = "EvnoLia GS Customer";
         #endregion //"Customer / Channel Constants"
 
         /// <summary>

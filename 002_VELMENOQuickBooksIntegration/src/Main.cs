@@ -28,6 +28,7 @@ namespace VELMENO.QuickBooks.Integration
             this.ClientSize = new System.Drawing.Size(560, 120);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "QuickBooks Integration - " + UserName;
+            AddScreen("Shipped Orders", () => new ShippedOrders());
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using VELMENO.QuickBooks.Integration.API;
+using VELMENO.QuickBooks.Integration.Service;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -101,7 +102,7 @@ namespace VELMENO.QuickBooks.Integration
                 string QuickBooksCustomer = "";
                 string val = "";
                 string msg = "";
-                OrderSourceEnum ost = OrderSourceEnum.LocalStore;
+                OrderSourceEnum ost = OrderSourceEnum.Local_Store;
 
                 List<string> lstChannelNames = new List<string>();
 
@@ -141,7 +142,7 @@ namespace VELMENO.QuickBooks.Integration
                             // together with UseCompanyAndChannelNameAsCustomerName.
                             switch (ost)
                             {
-                                case OrderSourceEnum.Overstock_com:
+                                case OrderSourceEnum.Overstock:
                                     UseGenericCustomerNameForAllOrders = UseGenericOverStockCustomerNameForAllOverStockOrders;
                                     break;
                                 case OrderSourceEnum.BackMarket:
@@ -150,16 +151,16 @@ namespace VELMENO.QuickBooks.Integration
                                 case OrderSourceEnum.Choxi:
                                     UseGenericCustomerNameForAllOrders = UseGenericChoxiCustomerNameForAllChoxiOrders;
                                     break;
-                                case OrderSourceEnum.WebSiteEvineDotCom:
+                                case OrderSourceEnum.Evine:
                                     UseGenericCustomerNameForAllOrders = UseGenericEvineCustomerNameForAllEvineOrders;
                                     break;
                                 case OrderSourceEnum.JET:
                                     UseGenericCustomerNameForAllOrders = UseGenericJETCustomerNameForAllJETOrders;
                                     break;
-                                case OrderSourceEnum.WalmartDotCom:
+                                case OrderSourceEnum.Walmart:
                                     UseGenericCustomerNameForAllOrders = UseGenericWalmartCustomerNameForAllWalmartOrders;
                                     break;
-                                case OrderSourceEnum.TangaDotCom:
+                                case OrderSourceEnum.Tanga:
                                     UseGenericCustomerNameForAllOrders = UseGenericTangaCustomerNameForAllTangaOrders;
                                     break;
                                 case OrderSourceEnum.Target:
@@ -171,16 +172,16 @@ namespace VELMENO.QuickBooks.Integration
                                 case OrderSourceEnum.DSW:
                                     UseGenericCustomerNameForAllOrders = UseGenericDSWCustomerNameForAllDSWOrders;
                                     break;
-                                case OrderSourceEnum.DropShipCentral:
+                                case OrderSourceEnum.Dropship_Central:
                                     UseGenericCustomerNameForAllOrders = UseGenericDropShipCentralCustomerNameForAllDropShipCentralOrders;
                                     break;
-                                case OrderSourceEnum.GrouponMarketPlace:
+                                case OrderSourceEnum.GrouponMarketplace:
                                     UseGenericCustomerNameForAllOrders = UseGenericGrouponMarketplaceCustomerNameForAllGrouponMarketplaceOrders;
                                     break;
                                 case OrderSourceEnum.Etsy:
                                     UseGenericCustomerNameForAllOrders = UseGenericEtsyCustomerNameForAllEtsyOrders;
                                     break;
-                                case OrderSourceEnum.WalmartMarketPlace:
+                                case OrderSourceEnum.Walmart_Marketplace:
                                     UseGenericCustomerNameForAllOrders = UseGenericWalmartMarketplaceCustomerNameForAllWalmartMarketplaceOrders;
                                     break;
                                 case OrderSourceEnum.Reverb:
@@ -225,7 +226,7 @@ namespace VELMENO.QuickBooks.Integration
                                 case OrderSourceEnum.Wayfair:
                                     UseGenericCustomerNameForAllOrders = UseGenericWayfairCustomerNameForAllWayfairOrders;
                                     break;
-                                case OrderSourceEnum.WholeSale:
+                                case OrderSourceEnum.Wholesale:
                                     UseGenericCustomerNameForAllOrders = UseGenericWholesaleCustomerNameForAllWholesaleOrders;
                                     break;
                                 case OrderSourceEnum.Amazon:
@@ -234,7 +235,7 @@ namespace VELMENO.QuickBooks.Integration
                                 case OrderSourceEnum.KMart:
                                     UseGenericCustomerNameForAllOrders = UseGenericKMartCustomerNameForAllKMartShippedOrders;
                                     break;
-                                case OrderSourceEnum.NeweggBusiness:
+                                case OrderSourceEnum.NewEgg_Business:
                                     UseGenericCustomerNameForAllOrders = UseGenericNewEggBusinessCustomerNameForAllNewEggBusinessOrders;
                                     break;
                                 case OrderSourceEnum.Bonanza:
@@ -246,16 +247,16 @@ namespace VELMENO.QuickBooks.Integration
                                 case OrderSourceEnum.WFS:
                                     UseGenericCustomerNameForAllOrders = UseGenericWFSCustomerNameForAllWFSShippedOrders;
                                     break;
-                                case OrderSourceEnum.BDC:
+                                case OrderSourceEnum.Buy:
                                     UseGenericCustomerNameForAllOrders = UseGenericBDCCustomerNameForAllBDCShippedOrders;
                                     break;
-                                case OrderSourceEnum.LocalStore:
+                                case OrderSourceEnum.Local_Store:
                                     UseGenericCustomerNameForAllOrders = UseGenericLocalStoreCustomerNameForAllLocalStoreShippedOrders;
                                     break;
                                 case OrderSourceEnum.Sears:
                                     UseGenericCustomerNameForAllOrders = UseGenericSearsCustomerNameForAllSearsShippedOrders;
                                     break;
-                                case OrderSourceEnum.Newegg:
+                                case OrderSourceEnum.NewEggdotcom:
                                     UseGenericCustomerNameForAllOrders = UseGenericNewEggCustomerNameForAllNewEggShippedOrders;
                                     break;
                                 case OrderSourceEnum.Yahoo:
@@ -291,16 +292,16 @@ namespace VELMENO.QuickBooks.Integration
                                 case OrderSourceEnum.BestBuyDS:
                                     UseGenericCustomerNameForAllOrders = UseGenericBestBuyDSCustomerNameForAllBestBuyDSOrders;
                                     break;
-                                case OrderSourceEnum.WebSite:
+                                case OrderSourceEnum.Website:
                                     UseGenericCustomerNameForAllOrders = UseGenericWebsiteCustomerNameForAllWebsiteOrders;
                                     break;
-                                case OrderSourceEnum.eBay:
+                                case OrderSourceEnum.eBayOrder:
                                 // eBay and eBay Motors share one setting, here and in the customer
                                 // and payment switches below.
                                 case OrderSourceEnum.eBayMotor:
                                     UseGenericCustomerNameForAllOrders = UseGenericeBayCustomerNameForAlleBayShippedOrders;
                                     break;
-                                case OrderSourceEnum.GeneralStore:
+                                case OrderSourceEnum.GS:
                                     UseGenericCustomerNameForAllOrders = UseGenericGSCustomerNameForAllGSOrders;
                                     break;
                                 default:
@@ -381,7 +382,7 @@ namespace VELMENO.QuickBooks.Integration
                             // rather than silently shortened.
                             switch (ost)
                             {
-                                case OrderSourceEnum.WholeSale:
+                                case OrderSourceEnum.Wholesale:
                                     if (UseGenericWholesaleCustomerNameForAllWholesaleOrders != "YES")
                                     {
                                         if (BusinessName.Length > 41)
@@ -410,7 +411,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
                                     }
                                     break;
-                                case OrderSourceEnum.LocalStore:
+                                case OrderSourceEnum.Local_Store:
                                     if (UseGenericLocalStoreCustomerNameForAllLocalStoreShippedOrders != "YES")
                                     {
                                         if (BusinessName.Length > 41)
@@ -436,7 +437,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
                                     }
                                     break;
-                                case OrderSourceEnum.WebSite:
+                                case OrderSourceEnum.Website:
                                     if (UseGenericWebsiteCustomerNameForAllWebsiteOrders != "YES")
                                     {
                                         if (BusinessName.Length > 41)
@@ -1199,7 +1200,7 @@ namespace VELMENO.QuickBooks.Integration
                                     #region Create customer
                                     switch (ost)
                                     {
-                                        case OrderSourceEnum.Overstock_com:
+                                        case OrderSourceEnum.Overstock:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForOverstockOrders");
                                             UserID = CreateCustomerGeneric(UseGenericOverStockCustomerNameForAllOverStockOrders, SC_OverStock_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1211,7 +1212,7 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForChoxiOrders");
                                             UserID = CreateCustomerGeneric(UseGenericChoxiCustomerNameForAllChoxiOrders, SC_Choxi_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.WebSiteEvineDotCom:
+                                        case OrderSourceEnum.Evine:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForEvineOrders");
                                             UserID = CreateCustomerGeneric(UseGenericEvineCustomerNameForAllEvineOrders, SC_Evine_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1219,11 +1220,11 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForJETOrders");
                                             UserID = CreateCustomerGeneric(UseGenericJETCustomerNameForAllJETOrders, SC_JET_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.WalmartDotCom:
+                                        case OrderSourceEnum.Walmart:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForWalmartOrders");
                                             UserID = CreateCustomerGeneric(UseGenericWalmartCustomerNameForAllWalmartOrders, SC_Walmart_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.TangaDotCom:
+                                        case OrderSourceEnum.Tanga:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForTangaOrders");
                                             UserID = CreateCustomerGeneric(UseGenericTangaCustomerNameForAllTangaOrders, SC_Tanga_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1239,11 +1240,11 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForDSWOrders");
                                             UserID = CreateCustomerGeneric(UseGenericDSWCustomerNameForAllDSWOrders, SC_DSW_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.DropShipCentral:
+                                        case OrderSourceEnum.Dropship_Central:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForDropShipCentralOrders");
                                             UserID = CreateCustomerGeneric(UseGenericDropShipCentralCustomerNameForAllDropShipCentralOrders, SC_DropShipCentral_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.GrouponMarketPlace:
+                                        case OrderSourceEnum.GrouponMarketplace:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForGrouponMarketplaceOrders");
                                             UserID = CreateCustomerGeneric(UseGenericGrouponMarketplaceCustomerNameForAllGrouponMarketplaceOrders, SC_GrouponMarketplace_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1251,7 +1252,7 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForEtsyOrders");
                                             UserID = CreateCustomerGeneric(UseGenericEtsyCustomerNameForAllEtsyOrders, SC_Etsy_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.WalmartMarketPlace:
+                                        case OrderSourceEnum.Walmart_Marketplace:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForWalmartMarketplaceOrders");
                                             UserID = CreateCustomerGeneric(UseGenericWalmartMarketplaceCustomerNameForAllWalmartMarketplaceOrders, SC_WalmartMarketplace_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1311,7 +1312,7 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForWayfairOrders");
                                             UserID = CreateCustomerGeneric(UseGenericWayfairCustomerNameForAllWayfairOrders, SC_Wayfair_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.WholeSale:
+                                        case OrderSourceEnum.Wholesale:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForWholesaleOrders");
                                             // For Wholesale, LocalStore, Magento, Groupon and
                                             // WebSite, the business name, which falls back to the
@@ -1327,7 +1328,7 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForKMartOrders");
                                             UserID = CreateCustomerGeneric(UseGenericKMartCustomerNameForAllKMartShippedOrders, SC_KMart_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.NeweggBusiness:
+                                        case OrderSourceEnum.NewEgg_Business:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForNewEggBusinessOrders");
                                             UserID = CreateCustomerGeneric(UseGenericNewEggBusinessCustomerNameForAllNewEggBusinessOrders, SC_NewEggBusiness_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1343,11 +1344,11 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForWFSOrders");
                                             UserID = CreateCustomerGeneric(UseGenericWFSCustomerNameForAllWFSShippedOrders, SC_WFS_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.BDC:
+                                        case OrderSourceEnum.Buy:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForBuyDotComOrders");
                                             UserID = CreateCustomerGeneric(UseGenericBDCCustomerNameForAllBDCShippedOrders, SC_BDC_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.LocalStore:
+                                        case OrderSourceEnum.Local_Store:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForLocalStoreOrders");
                                             UserID = BusinessName;
                                             UserID = CreateCustomerGeneric(UseGenericLocalStoreCustomerNameForAllLocalStoreShippedOrders, SC_LocalStore_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
@@ -1356,7 +1357,7 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForSearsOrders");
                                             UserID = CreateCustomerGeneric(UseGenericSearsCustomerNameForAllSearsShippedOrders, SC_Sears_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.Newegg:
+                                        case OrderSourceEnum.NewEggdotcom:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForNewEggOrders");
                                             UserID = CreateCustomerGeneric(UseGenericNewEggCustomerNameForAllNewEggShippedOrders, SC_NewEgg_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
@@ -1406,16 +1407,16 @@ namespace VELMENO.QuickBooks.Integration
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForBestBuyDSOrders");
                                             UserID = CreateCustomerGeneric(UseGenericBestBuyDSCustomerNameForAllBestBuyDSOrders, SC_BestBuyDS_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.GeneralStore:
+                                        case OrderSourceEnum.GS:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForGSOrders");
                                             UserID = CreateCustomerGeneric(UseGenericGSCustomerNameForAllGSOrders, SC_GS_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.WebSite:
+                                        case OrderSourceEnum.Website:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForWebsiteOrders");
                                             UserID = BusinessName;
                                             UserID = CreateCustomerGeneric(UseGenericWebsiteCustomerNameForAllWebsiteOrders, SC_Website_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
-                                        case OrderSourceEnum.eBay:
+                                        case OrderSourceEnum.eBayOrder:
                                         case OrderSourceEnum.eBayMotor:
                                             AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForeBayOrders");
                                             UserID = CreateCustomerGeneric(UseGenericeBayCustomerNameForAlleBayShippedOrders, SC_eBay_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
@@ -1536,7 +1537,7 @@ namespace VELMENO.QuickBooks.Integration
                                 #endregion
                                 switch (ost)
                                 {
-                                    case OrderSourceEnum.Overstock_com:
+                                    case OrderSourceEnum.Overstock:
                                         // Shipping-fee bills are posted only on the first row of
                                         // an order, so one order gives one bill. Overstock and
                                         // Wayfair use their own skip settings, and they post no
@@ -1680,7 +1681,7 @@ namespace VELMENO.QuickBooks.Integration
                                                         case OrderSourceEnum.FBA:
                                                             val = "SC_Amazon_Commission";
                                                             break;
-                                                        case OrderSourceEnum.eBay:
+                                                        case OrderSourceEnum.eBayOrder:
                                                             val = "SC_eBay_Commission";
                                                             break;
                                                         case OrderSourceEnum.eBayMotor:
@@ -1849,7 +1850,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.WholeSale:
+                                    case OrderSourceEnum.Wholesale:
                                         switch (WholesaleOrderPaymentOption)
                                         {
                                             case "0":
@@ -1863,7 +1864,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.WebSite:
+                                    case OrderSourceEnum.Website:
                                         switch (WebsiteOrderPaymentOption)
                                         {
                                             case "0":
@@ -1877,7 +1878,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.LocalStore:
+                                    case OrderSourceEnum.Local_Store:
                                         switch (LocalOrderPaymentOption)
                                         {
                                             case "0":
@@ -1919,7 +1920,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.eBay:
+                                    case OrderSourceEnum.eBayOrder:
                                     case OrderSourceEnum.eBayMotor:
                                         switch (eBayOrderPaymentOption)
                                         {
@@ -1948,7 +1949,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.BDC:
+                                    case OrderSourceEnum.Buy:
                                         switch (BuyDotComOrderPaymentOption)
                                         {
                                             case "0":
@@ -1962,7 +1963,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.Newegg:
+                                    case OrderSourceEnum.NewEggdotcom:
                                         switch (NewEggOrderPaymentOption)
                                         {
                                             case "0":
@@ -2018,7 +2019,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.NeweggBusiness:
+                                    case OrderSourceEnum.NewEgg_Business:
                                         switch (NewEggBusinessOrderPaymentOption)
                                         {
                                             case "0":
@@ -2046,7 +2047,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.DropShipCentral:
+                                    case OrderSourceEnum.Dropship_Central:
                                         switch (DropShipCentralOrderPaymentOption)
                                         {
                                             case "0":
@@ -2088,7 +2089,7 @@ namespace VELMENO.QuickBooks.Integration
                                                 break;
                                         }
                                         break;
-                                    case OrderSourceEnum.GrouponMarketPlace:
+                                    case OrderSourceEnum.GrouponMarketplace:
                                         switch (GrouponMarketplaceOrderPaymentOption)
                                         {
                                             case "0":
@@ -2220,7 +2221,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
 
                                         break;
-                                    case OrderSourceEnum.Overstock_com:
+                                    case OrderSourceEnum.Overstock:
                                         switch (OverStockOrderPaymentOption)
                                         {
                                             case "0":
@@ -2250,7 +2251,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
 
                                         break;
-                                    case OrderSourceEnum.WebSiteEvineDotCom:
+                                    case OrderSourceEnum.Evine:
                                         switch (EvineOrderPaymentOption)
                                         {
                                             case "0":
@@ -2280,7 +2281,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
 
                                         break;
-                                    case OrderSourceEnum.WalmartDotCom:
+                                    case OrderSourceEnum.Walmart:
                                         switch (WalmartOrderPaymentOption)
                                         {
                                             case "0":
@@ -2310,7 +2311,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
 
                                         break;
-                                    case OrderSourceEnum.TangaDotCom:
+                                    case OrderSourceEnum.Tanga:
                                         switch (TangaOrderPaymentOption)
                                         {
                                             case "0":
@@ -2370,7 +2371,7 @@ namespace VELMENO.QuickBooks.Integration
                                         }
 
                                         break;
-                                    case OrderSourceEnum.WalmartMarketPlace:
+                                    case OrderSourceEnum.Walmart_Marketplace:
                                         switch (WalmartMarketplaceOrderPaymentOption)
                                         {
                                             case "0":

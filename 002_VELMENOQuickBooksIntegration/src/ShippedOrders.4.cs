@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
 using VELMENO.QuickBooks.Integration.API;
-using VELMENO.QuickBooks.Integration.Common;
-using VELMENO.QuickBooks.Integration.DataAccess;
-using VELMENO.QuickBooks.Integration.DataAccess.Pocos;
-using VELMENO.QuickBooks.Integration.DataBuilders;
-using VELMENO.QuickBooks.Integration.DataProviders;
-using VELMENO.QuickBooks.Integration.Exceptions;
 
 namespace VELMENO.QuickBooks.Integration
 {

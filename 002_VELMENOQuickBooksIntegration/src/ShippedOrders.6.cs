@@ -1,28 +1,17 @@
 using System;
 using System.Windows.Forms;
-using SCCoreHelper;
-using SCCoreDAO;
-using VELMENO.QuickBooks.Integration.API.Common;
 using VELMENO.QuickBooks.Integration.API;
 
-using VELMENO.QuickBooks.Integration.Code;
-using VELMENO.QuickBooks.Integration.Code.Enums;
-using VELMENO.QuickBooks.Integration.Components;
-using VELMENO.QuickBooks.Integration.Code.Constants;
 using DropDownControls;
 using System.Security.Principal;
-using QBFC11Lib;
-using VELMENO.QuickBooks.Integration.Forms;
 using VELMENO.QuickBooks.Integration.SCWebService;
 
 
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
-using VELMENO.QuickBooks.Integration.Models;
 
 using System.Net.Http;
 using System.Net.Http.Headers;
-using VELMENO.QuickBooks.Integration.Code.Caches;
 
 using Newtonsoft.Json;
 using System.Web;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Xml;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static VELMENO.QuickBooks.Integration.API.SDLogHelper;
 
 namespace VELMENO.QuickBooks.Integration
 {

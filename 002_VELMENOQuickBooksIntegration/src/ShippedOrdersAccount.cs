@@ -9,7 +9,6 @@ using System.IO;
 using System.Web.Services;
 using DropDownControls;
 using System.Security.Principal;
-using QBFC11Lib;
 using System.Web;
 using System.Xml.XPath;
 using System.Xml;
@@ -17,14 +16,7 @@ using System.Net.Http.Headers;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 
-using VELMENO.QuickBooks.Integration.API.Common;
 using VELMENO.QuickBooks.Integration.API;
-using VELMENO.QuickBooks.Integration.Code.Enums;
-using VELMENO.QuickBooks.Integration.Components;
-using VELMENO.QuickBooks.Integration.Code.Constants;
-using VELMENO.QuickBooks.Integration.Code;
-using VELMENO.QuickBooks.Integration.Forms;
-using VELMENO.QuickBooks.Integration.Code.Caches;
 using VELMENO.QuickBooks.Integration.SCWebService;
 
 namespace VELMENO.QuickBooks.Integration
@@ -62,7 +54,7 @@ namespace VELMENO.QuickBooks.Integration
 
         public static DataTable dtChartOfAccounts;
 
-        SCWebService.SCService service = Code.WebServiceHelper.CreateNew();
+        SCWebService.SCService service = WebServiceHelper.CreateNew();
 
         API.QuickBooks QB = new API.QuickBooks();     // Getting access to Quickbook company.
 
@@ -116,7 +108,7 @@ namespace VELMENO.QuickBooks.Integration
 
             // The URL and credentials are set before the first service call. Save and import call
             // the service later and rely on this having run during Load.
-            service.Url = Code.RegistryDataHelper.GetRegistryValue("WebServiceURL");
+            service.Url = RegistryDataHelper.GetRegistryValue("WebServiceURL");
 
             SetCredentials();
 

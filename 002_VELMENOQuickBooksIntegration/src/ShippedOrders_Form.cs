@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using VELMENO.QuickBooks.Integration.QBWCWebService;
 using VELMENO.QuickBooks.Integration.SCWebService;
 using VELMENO.QuickBooks.Integration.API;
 using System.Xml.Linq;
@@ -13,43 +12,6 @@ namespace VELMENO.QuickBooks.Integration
 {
 	public partial class ShippedOrders : System.Windows.Forms.Form
 	{
-		int dgvShippedOrdersMaximumHeight;
-		public static System.Data.DataTable dtCompanies;
-		DataTable dtShippedOrders;
-		public static DataTable dtShippedOrdersDetails;
-		ProgressStatus frmProgressStatus = new ProgressStatus();
-
-		private TextBox txtPassword;
-        private TextBox txtEmailAddress;
-        private DateTimePicker dtpStartDate;
-        private DateTimePicker dtpEndDate;
-        private DataGridView dgvShippedOrders;
-		private TextBox txtClientID;
-        private Button btnInvoiceAdd;
-        private Label lblOrders;
-        private Label lblClientName;
-		private Label lblRows;
-		private ComboBox comboBoxCompanies;
-		private ComboBox comboBoxChannels;
-		public TextBox txtOrderIDFrom;
-		public TextBox txtOrderIDTo;
-
-		SCWebService.SCService service = new SCService();
-		string EnableKitComponents = RegistryDataHelper.GetRegistryValue("EnableKitComponents");
-		string EnableKitComponentsPrice = RegistryDataHelper.GetRegistryValue("EnableKitComponentsPrice");
-		string DoNotPostDiscountOnChildOrders = RegistryDataHelper.GetRegistryValue("DoNotPostDiscountOnChildOrders");
-		string DoNotIncludeCustomerShippingForOverstockOrders = RegistryDataHelper.GetRegistryValue("DoNotIncludeCustomerShippingForOverstockOrders");
-		string DoNotIncludeCustomerShippingForSmartBargainsOrders = RegistryDataHelper.GetRegistryValue("DoNotIncludeCustomerShippingForSmartBargainsOrders");
-		string UseSCOrderCustomColumn = RegistryDataHelper.GetRegistryValue("UseSCOrderCustomColumn");
-		string ProcessOrdersOnlyIfSettlementDataAvailable = RegistryDataHelper.GetRegistryValue("ProcessOrdersOnlyIfSettlementDataAvailable");
-		string ProcessOrdersOnlyIfSettlementDataAvailableForEbay = RegistryDataHelper.GetRegistryValue("ProcessOrdersOnlyIfSettlementDataAvailableForEbay");
-		string ProcessOrdersOnlyIfSettlementDataAvailableForJet = RegistryDataHelper.GetRegistryValue("ProcessOrdersOnlyIfSettlementDataAvailableForJet");
-		string ProcessOrdersOnlyIfSettlementDataAvailableForSears = RegistryDataHelper.GetRegistryValue("ProcessOrdersOnlyIfSettlementDataAvailableForSears");
-		string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom = RegistryDataHelper.GetRegistryValue("ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom");
-		string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart = RegistryDataHelper.GetRegistryValue("ProcessOrdersOnlyIfSettlementDataAvailableForWalmart");
-		string ExcludeWholesaleOrdersThatAreNotFullyPaid = RegistryDataHelper.GetRegistryValue("ExcludeWholesaleOrdersThatAreNotFullyPaid");
-		public static bool IsDataLoadad = false;
-		public static DateTime DataLoadedTimestamp = DateTime.Now;
 
 		private void GetShippedOrders(string CompanyName, string Channel)
 		{

@@ -124,15 +124,17 @@ namespace SCServiceStub
 
         private object GetQBAccountsByCompanyAndChannel(Call c)
         {
-            var rows = Of("BankAccount", c).Where(a => (c.Str("CompanyID") == "" || c.Str("CompanyID") == (string)a.Attribute("CompanyID"))
-                    && (c.Str("ChannelID") == "" || c.Str("ChannelID") == (string)a.Attribute("ChannelID")))
-                .Select(a =>
+            // The company and the channel come as "ALL", an id or a name.
+            string company = c.Str("CompanyID"), channel = c.Str("ChannelID");
+            var rows = Of("BankAccount", c).Select(a =>
                 {
                     var row = new XElement(a);
                     row.SetAttributeValue("CompanyName", CompanyName(a));
                     row.SetAttributeValue("Channel", (string)Of("Channel", c).First(ch => (string)ch.Attribute("ID") == (string)a.Attribute("ChannelID")).Attribute("Channel"));
                     return row;
-                });
+                })
+                .Where(a => (company == "" || company == "ALL" || company == (string)a.Attribute("CompanyID") || company == (string)a.Attribute("CompanyName"))
+                    && (channel == "" || channel == "ALL" || channel == (string)a.Attribute("ChannelID") || channel == (string)a.Attribute("Channel")));
             return Table("QBAccounts", rows, "ID:int", "CompanyID:int", "CompanyName", "ChannelID:int", "Channel", "BankAccountName");
         }
 
