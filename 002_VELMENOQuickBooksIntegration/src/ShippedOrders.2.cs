@@ -1205,7 +1205,7 @@ namespace VELMENO.QuickBooks.Integration
                                             UserID = CreateCustomerGeneric(UseGenericOverStockCustomerNameForAllOverStockOrders, SC_OverStock_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
                                         case OrderSourceEnum.BackMarket:
-                                            AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForBackMarketOrdersOrders");
+                                            AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForBackMarketOrders");
                                             UserID = CreateCustomerGeneric(UseGenericBackMarketCustomerNameForAllBackMarketOrders, SC_BackMarket_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
                                         case OrderSourceEnum.Choxi:
@@ -1400,7 +1400,7 @@ namespace VELMENO.QuickBooks.Integration
                                             UserID = CreateCustomerGeneric(UseGenericDrugStoreCustomerNameForAllDrugStoreOrders, SC_DrugStore_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
                                         case OrderSourceEnum.PriceFalls:
-                                            AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForPriceFallsOrders");
+                                            AddBillToAddressForCustomers = RegistryDataHelper.GetRegistryValueForGV("AddBillToAddressForPriceFallOrders");
                                             UserID = CreateCustomerGeneric(UseGenericPriceFallCustomerNameForAllPriceFallOrders, SC_PriceFall_Customer, UserID, Addr1, Addr2, City, State, PostalCode, Country, CompanyName, ChannelName, FirstName, LastName, JECreditCustomerName, QuickBooksCustomer, currencyname);
                                             break;
                                         case OrderSourceEnum.BestBuyDS:

@@ -91,7 +91,7 @@ namespace VELMENO.QuickBooks.Integration
 						row["BillToCompany"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "CompanyName");
 						row["BillToFirstName"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "FirstName");
 						row["BillToLastName"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "LastName");
-						row["BillToAddr1"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "StreeLine1");
+						row["BillToAddr1"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "StreetLine1");
 						row["BillToAddr2"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "StreetLine2");
 						row["BillToCity"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "City");
 						row["BillToState"] = GetAddressFromXml(row["BillToAddressXML"].ToString(), "StateCode");
@@ -109,7 +109,7 @@ namespace VELMENO.QuickBooks.Integration
 						row["Company"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "CompanyName");
 						row["FirstName"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "FirstName");
 						row["LastName"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "LastName");
-						row["Addr1"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "StreeLine1");
+						row["Addr1"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "StreetLine1");
 						row["Addr2"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "StreetLine2");
 						row["City"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "City");
 						row["State"] = GetAddressFromXml(row["ShippingAddressXML"].ToString(), "StateCode");
