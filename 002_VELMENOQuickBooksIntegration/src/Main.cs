@@ -29,6 +29,7 @@ namespace VELMENO.QuickBooks.Integration
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "QuickBooks Integration - " + UserName;
             AddScreen("Shipped Orders", () => new ShippedOrders());
+            AddScreen("Vendor Invoice Payments", () => new VendorInvoicePayment());
         }
 
         /// <summary>

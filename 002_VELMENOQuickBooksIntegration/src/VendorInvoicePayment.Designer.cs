@@ -390,6 +390,7 @@ namespace VELMENO.QuickBooks.Integration
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
             this.exitToolStripMenuItem.Text = "Exit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler((sender, e) => this.Close());
             // 
             // quickBooksToolStripMenuItem
             // 
