@@ -53,6 +53,9 @@ namespace VELMENO.QuickBooks.Integration
             this.dgvPnLEntries.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPnLEntries_CellEndEdit);
             this.dgvPnLEntries.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvPnLEntries_CurrentCellDirtyStateChanged);
             this.dgvPnLEntries.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvPnLEntries_DataBindingComplete);
+            this.dgvPnLEntries.ColumnAdded += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dgvPnLEntries_ColumnAdded);
+            this.dgvPnLEntries.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvPnLEntries_CellPainting);
+            this.dgvPnLEntries.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgvPnLEntries_DataError);
             // 
             // btnClose
             // 

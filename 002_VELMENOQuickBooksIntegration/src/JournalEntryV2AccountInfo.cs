@@ -11,9 +11,7 @@ using System.Collections.Generic;
 using DropDownControls;
 using System.Reflection;
 
-using SCBridgeDataAccess;
 using VELMENO.QuickBooks.Integration.API;
-using VELMENO.QuickBooks.Integration.Queue;
 using VELMENO.QuickBooks.Integration.SCWebService;
 #endregion
 namespace VELMENO.QuickBooks.Integration

@@ -30,6 +30,7 @@ namespace VELMENO.QuickBooks.Integration
             this.Text = "QuickBooks Integration - " + UserName;
             AddScreen("Shipped Orders", () => new ShippedOrders());
             AddScreen("Vendor Invoice Payments", () => new VendorInvoicePayment());
+            AddScreen("Journal Entries", () => new JournalEntryV2());
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace SCServiceStub
 
         /// <summary>
         /// A table of the given rows' attributes; columns are "Name" (string) or "Name:Type"
-        /// (int, decimal, date, bool).
+        /// (int, decimal, double, date, bool).
         /// </summary>
         private static DataTable Table(string name, IEnumerable<XElement> rows, params string[] columns)
         {
@@ -46,7 +46,7 @@ namespace SCServiceStub
             foreach (string column in columns)
             {
                 string[] parts = column.Split(':');
-                Type type = parts.Length == 1 ? typeof(string) : parts[1] == "int" ? typeof(int) : parts[1] == "decimal" ? typeof(decimal) : parts[1] == "date" ? typeof(DateTime) : typeof(bool);
+                Type type = parts.Length == 1 ? typeof(string) : parts[1] == "int" ? typeof(int) : parts[1] == "decimal" ? typeof(decimal) : parts[1] == "double" ? typeof(double) : parts[1] == "date" ? typeof(DateTime) : typeof(bool);
                 table.Columns.Add(parts[0], type);
             }
             foreach (XElement row in rows)

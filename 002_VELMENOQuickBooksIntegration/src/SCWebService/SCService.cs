@@ -3038,6 +3038,20 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
             return ((System.Data.DataTable)(results[0]));
         }
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_JE_GetV2Transactions", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable QB_JE_GetV2Transactions(System.DateTime StartDate, System.DateTime EndDate, int ClientID, int CompanyID, int ChannelID) {
+            object[] results = this.Invoke("QB_JE_GetV2Transactions", new object[] {
+                        StartDate,
+                        EndDate,
+                        ClientID,
+                        CompanyID,
+                        ChannelID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
     }
 
     /// <remarks/>
