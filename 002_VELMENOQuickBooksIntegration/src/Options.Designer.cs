@@ -145,6 +145,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabMain.Name = "tabMain";
             this.tabMain.Size = new System.Drawing.Size(772, 470);
             this.tabMain.Text = "Customers";
+            this.tabMain.AutoScroll = true;
             this.tabMain.UseVisualStyleBackColor = true;
             this.tabMain.Click += new System.EventHandler(this.tabMain_Click);
             // 
@@ -183,6 +184,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabSalesOrders.Name = "tabSalesOrders";
             this.tabSalesOrders.Size = new System.Drawing.Size(772, 470);
             this.tabSalesOrders.Text = "Sales Orders";
+            this.tabSalesOrders.AutoScroll = true;
             this.tabSalesOrders.UseVisualStyleBackColor = true;
             this.tabSalesOrders.Click += new System.EventHandler(this.tabSalesOrders_Click);
             // 
@@ -539,6 +541,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Size = new System.Drawing.Size(772, 470);
             this.tabPage1.Text = "Channel Invoices";
+            this.tabPage1.AutoScroll = true;
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // groupBox1
@@ -562,6 +565,7 @@ namespace VELMENO.QuickBooks.Integration
             this.cbPrefixInvoiceNumber.Location = new System.Drawing.Point(10, 44);
             this.cbPrefixInvoiceNumber.Name = "cbPrefixInvoiceNumber";
             this.cbPrefixInvoiceNumber.Text = "Prefix invoice number with:";
+            this.cbPrefixInvoiceNumber.Enabled = false;
             // 
             // tbPrefixChannelInvoice
             // 
@@ -583,6 +587,7 @@ namespace VELMENO.QuickBooks.Integration
             this.cbUpdateReferenceNumberWithQBInvoiceNumber.Location = new System.Drawing.Point(10, 120);
             this.cbUpdateReferenceNumberWithQBInvoiceNumber.Name = "cbUpdateReferenceNumberWithQBInvoiceNumber";
             this.cbUpdateReferenceNumberWithQBInvoiceNumber.Text = "Update reference number with QuickBooks invoice number";
+            this.cbUpdateReferenceNumberWithQBInvoiceNumber.Enabled = false;
             // 
             // tabInventory
             // 
@@ -590,6 +595,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabInventory.Name = "tabInventory";
             this.tabInventory.Size = new System.Drawing.Size(772, 470);
             this.tabInventory.Text = "Classes";
+            this.tabInventory.AutoScroll = true;
             this.tabInventory.UseVisualStyleBackColor = true;
             // 
             // groupBox8
@@ -630,12 +636,14 @@ namespace VELMENO.QuickBooks.Integration
             this.lblCustomClass2.Location = new System.Drawing.Point(10, 92);
             this.lblCustomClass2.Name = "lblCustomClass2";
             this.lblCustomClass2.Text = "Custom class:";
+            this.lblCustomClass2.Enabled = false;
             // 
             // txtCustomClass2
             // 
             this.txtCustomClass2.Location = new System.Drawing.Point(10, 116);
             this.txtCustomClass2.Name = "txtCustomClass2";
             this.txtCustomClass2.Size = new System.Drawing.Size(200, 22);
+            this.txtCustomClass2.Enabled = false;
             // 
             // rbUseWarehouseAsProductClass
             // 
@@ -650,6 +658,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabPurchaseOrders.Name = "tabPurchaseOrders";
             this.tabPurchaseOrders.Size = new System.Drawing.Size(772, 470);
             this.tabPurchaseOrders.Text = "Purchase Orders";
+            this.tabPurchaseOrders.AutoScroll = true;
             this.tabPurchaseOrders.UseVisualStyleBackColor = true;
             // 
             // groupBox6
@@ -707,6 +716,7 @@ namespace VELMENO.QuickBooks.Integration
             this.lblPOHintText.Location = new System.Drawing.Point(8, 184);
             this.lblPOHintText.Name = "lblPOHintText";
             this.lblPOHintText.Text = "Disabled: the client setting Enable Multiple Invoices for Purchase Orders is on.";
+            this.lblPOHintText.Visible = false;
             // 
             // cbDoNotPostPOwithVI
             // 
@@ -743,6 +753,7 @@ namespace VELMENO.QuickBooks.Integration
             this.QBVersion.Name = "QBVersion";
             this.QBVersion.Size = new System.Drawing.Size(772, 470);
             this.QBVersion.Text = "QuickBooks";
+            this.QBVersion.AutoScroll = true;
             this.QBVersion.UseVisualStyleBackColor = true;
             // 
             // cbQBEnterpriseVersion
@@ -759,12 +770,14 @@ namespace VELMENO.QuickBooks.Integration
             this.lblInventorySiteRef.Location = new System.Drawing.Point(8, 32);
             this.lblInventorySiteRef.Name = "lblInventorySiteRef";
             this.lblInventorySiteRef.Text = "Inventory site:";
+            this.lblInventorySiteRef.Visible = false;
             // 
             // txtInventorySiteRef
             // 
             this.txtInventorySiteRef.Location = new System.Drawing.Point(8, 56);
             this.txtInventorySiteRef.Name = "txtInventorySiteRef";
             this.txtInventorySiteRef.Size = new System.Drawing.Size(200, 22);
+            this.txtInventorySiteRef.Visible = false;
             // 
             // cbUseMultiCurrency
             // 
@@ -910,6 +923,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabShippedOrdersGridColumns.Name = "tabShippedOrdersGridColumns";
             this.tabShippedOrdersGridColumns.Size = new System.Drawing.Size(772, 470);
             this.tabShippedOrdersGridColumns.Text = "Shipped Orders Grid";
+            this.tabShippedOrdersGridColumns.AutoScroll = true;
             this.tabShippedOrdersGridColumns.UseVisualStyleBackColor = true;
             // 
             // listView1
@@ -940,6 +954,7 @@ namespace VELMENO.QuickBooks.Integration
             this.tabTest.Name = "tabTest";
             this.tabTest.Size = new System.Drawing.Size(772, 470);
             this.tabTest.Text = "Test";
+            this.tabTest.AutoScroll = true;
             this.tabTest.UseVisualStyleBackColor = true;
             // 
             // btnConnect

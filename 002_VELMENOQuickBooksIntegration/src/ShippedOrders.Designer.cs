@@ -301,31 +301,31 @@ namespace VELMENO.QuickBooks.Integration
             // 
             // btnGetShippedOrders
             // 
-            this.btnGetShippedOrders.Location = new System.Drawing.Point(410, 18);
+            this.btnGetShippedOrders.Location = new System.Drawing.Point(400, 18);
             this.btnGetShippedOrders.Name = "btnGetShippedOrders";
-            this.btnGetShippedOrders.Size = new System.Drawing.Size(170, 30);
+            this.btnGetShippedOrders.Size = new System.Drawing.Size(150, 30);
             this.btnGetShippedOrders.Text = "Get Shipped Orders";
             this.btnGetShippedOrders.Click += new System.EventHandler(this.btnGetShippedOrders_Click);
             // 
             // btnInvoiceAdd
             // 
-            this.btnInvoiceAdd.Location = new System.Drawing.Point(410, 54);
+            this.btnInvoiceAdd.Location = new System.Drawing.Point(400, 54);
             this.btnInvoiceAdd.Name = "btnInvoiceAdd";
-            this.btnInvoiceAdd.Size = new System.Drawing.Size(170, 30);
+            this.btnInvoiceAdd.Size = new System.Drawing.Size(150, 30);
             this.btnInvoiceAdd.Text = "Post to QuickBooks";
             this.btnInvoiceAdd.Click += new System.EventHandler(this.btnInvoiceAdd_Click);
             // 
             // btnAccounts
             // 
-            this.btnAccounts.Location = new System.Drawing.Point(410, 90);
+            this.btnAccounts.Location = new System.Drawing.Point(400, 90);
             this.btnAccounts.Name = "btnAccounts";
-            this.btnAccounts.Size = new System.Drawing.Size(170, 30);
+            this.btnAccounts.Size = new System.Drawing.Size(150, 30);
             this.btnAccounts.Text = "Accounts";
             this.btnAccounts.Click += new System.EventHandler(this.btnAccounts_Click);
             // 
             // btnInvoiceQuery
             // 
-            this.btnInvoiceQuery.Location = new System.Drawing.Point(410, 126);
+            this.btnInvoiceQuery.Location = new System.Drawing.Point(400, 126);
             this.btnInvoiceQuery.Name = "btnInvoiceQuery";
             this.btnInvoiceQuery.Size = new System.Drawing.Size(80, 24);
             this.btnInvoiceQuery.Text = "Query";
@@ -334,9 +334,9 @@ namespace VELMENO.QuickBooks.Integration
             // 
             // btnInvoiceModify
             // 
-            this.btnInvoiceModify.Location = new System.Drawing.Point(500, 126);
+            this.btnInvoiceModify.Location = new System.Drawing.Point(480, 126);
             this.btnInvoiceModify.Name = "btnInvoiceModify";
-            this.btnInvoiceModify.Size = new System.Drawing.Size(80, 24);
+            this.btnInvoiceModify.Size = new System.Drawing.Size(70, 24);
             this.btnInvoiceModify.Text = "Modify";
             this.btnInvoiceModify.Visible = false;
             this.btnInvoiceModify.Click += new System.EventHandler(this.btnInvoiceModify_Click);
@@ -515,7 +515,7 @@ namespace VELMENO.QuickBooks.Integration
             // 
             this.gbCompanySales.Location = new System.Drawing.Point(310, 30);
             this.gbCompanySales.Name = "gbCompanySales";
-            this.gbCompanySales.Size = new System.Drawing.Size(600, 164);
+            this.gbCompanySales.Size = new System.Drawing.Size(560, 164);
             this.gbCompanySales.Text = "Shipped orders";
             this.gbCompanySales.Controls.Add(this.lblStartDate);
             this.gbCompanySales.Controls.Add(this.dtpStartDate);
