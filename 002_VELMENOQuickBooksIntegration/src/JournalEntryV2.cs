@@ -69,38 +69,31 @@ namespace VELMENO.QuickBooks.Integration
             comboBoxChannels.DataSource = service.QB_JE_GetChannels(clientID);
         }
 
-        /// <summary>Loads the journal-entry transactions of the chosen company, channel and dates.</summary>
-        private void LoadTransactions()
+        /// <summary>Loads the journal-entry transactions of the chosen company, channel and dates; false when the service fails.</summary>
+        private bool LoadTransactions()
         {
-            dtSelectedShippedOrders = service.QB_JE_GetV2Transactions(dtpStartDate.Value.Date, dtpEndDate.Value.Date, clientID, Convert.ToInt32(comboBoxCompanies.SelectedValue), Convert.ToInt32(comboBoxChannels.SelectedValue));
-            dgvTransactions.DataSource = dtSelectedShippedOrders;
+            try
+            {
+                dtSelectedShippedOrders = service.QB_JE_GetV2Transactions(dtpStartDate.Value.Date, dtpEndDate.Value.Date, clientID, Convert.ToInt32(comboBoxCompanies.SelectedValue), Convert.ToInt32(comboBoxChannels.SelectedValue));
+                dgvTransactions.DataSource = dtSelectedShippedOrders;
+                return true;
+            }
+            catch (Exception ex)
+            {
+                LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.JournalEntryV2.cs", ex);
+                MessageBox.Show(ex.Message);
+                return false;
+            }
         }
 
         private void btnGetTransactions_Click(object sender, EventArgs e)
         {
-            try
-            {
-                LoadTransactions();
-            }
-            catch (Exception ex)
-            {
-                LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.JournalEntryV2.cs", ex);
-                MessageBox.Show(ex.Message);
-            }
+            LoadTransactions();
         }
 
         private void btnAccounts_Click(object sender, EventArgs e)
         {
-            try
-            {
-                LoadTransactions();
-            }
-            catch (Exception ex)
-            {
-                LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.JournalEntryV2.cs", ex);
-                MessageBox.Show(ex.Message);
-                return;
-            }
+            if (!LoadTransactions()) return;
             var accounts = new JournalEntryV2AccountInfo()
             {
                 CompanyID = Convert.ToInt32(comboBoxCompanies.SelectedValue),

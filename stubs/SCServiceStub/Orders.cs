@@ -1,3 +1,4 @@
+// Part of the stand-in for the web service's server (see StubServer.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;
