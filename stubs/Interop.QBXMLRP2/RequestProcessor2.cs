@@ -156,7 +156,8 @@ namespace Interop.QBXMLRP2
                 string fullName = (string)add.Element("Name");
                 XElement parent = add.Element("ParentRef");
                 if (parent != null && !string.IsNullOrEmpty((string)parent.Element("FullName"))) fullName = (string)parent.Element("FullName") + ":" + fullName;
-                if (records.Any(r => IsList(r) && SameFamily(TypeOf(r), type) && string.Equals(FullName(r), fullName, StringComparison.OrdinalIgnoreCase)))
+                // Item names are unique across every kind of item.
+                if (records.Any(r => IsList(r) && (SameFamily(TypeOf(r), type) || (TypeOf(r).StartsWith("Item") && type.StartsWith("Item"))) && string.Equals(FullName(r), fullName, StringComparison.OrdinalIgnoreCase)))
                 {
                     error = "The name \"" + fullName + "\" of the list element is already in use.";
                     return 3100;
@@ -286,7 +287,8 @@ namespace Interop.QBXMLRP2
                 case "ParentRef": return type;
                 case "CustomerRef": return "Customer";
                 case "VendorRef": return "Vendor";
-                case "ItemRef": case "ItemGroupRef": case "ItemSalesTaxRef": return "Item";
+                case "ItemRef": case "ItemSalesTaxRef": return "Item";
+                case "ItemGroupRef": return "ItemGroup";
                 case "ClassRef": return "Class";
                 case "TermsRef": return "Terms";
                 case "CurrencyRef": return "Currency";
