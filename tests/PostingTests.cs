@@ -61,7 +61,7 @@ namespace VELMENO.QuickBooks.Integration.Tests
             }
             screen.Close();
             RegistryDataHelper.SetRegistryValue("UseGenericAmazonCustomerNameForAllAmazonOrders", "NO");
-            Assert.Equal("SellerCloud Amazon Customer", PostingTests.Invoice("5005").SelectSingleNode("CustomerRef/FullName").InnerText);
+            Assert.Equal("EvnoLia Amazon Customer", PostingTests.Invoice("5005").SelectSingleNode("CustomerRef/FullName").InnerText);
         }
     }
 }

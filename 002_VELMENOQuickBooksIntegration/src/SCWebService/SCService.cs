@@ -2890,7 +2890,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetClientID", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetClientID() {
             object[] results = this.Invoke("GetClientID", new object[0]);
             return ((int)(results[0]));
@@ -2899,7 +2899,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetClientName", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string GetClientName(int ClientID) {
             object[] results = this.Invoke("GetClientName", new object[] {
                         ClientID});
@@ -2909,7 +2909,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetClientSetting", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet QB_GetClientSetting(string SettingName, int ClientID) {
             object[] results = this.Invoke("QB_GetClientSetting", new object[] {
                         SettingName,
@@ -2920,7 +2920,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetShippedOrdersByCompanyAndDateRange", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable QB_GetShippedOrdersByCompanyAndDateRange(System.DateTime StartDate, System.DateTime EndDate, int ClientID, string CompanyName, string Channel, string OrderIDFrom, string OrderIDTo, string ProcessOrdersOnlyIfSettlementDataAvailable, string ProcessOrdersOnlyIfSettlementDataAvailableForEbay, string ExcludeWholeSaleOrderThatAreNotFullyPaid, string ProcessOrdersOnlyIfSettlementDataAvailableForJet, string ProcessOrdersOnlyIfSettlementDataAvailableForSears, string ProcessOrdersOnlyIfSettlementDataAvailableForNewEggDotCom, string ProcessOrdersOnlyIfSettlementDataAvailableForWalmart) {
             object[] results = this.Invoke("QB_GetShippedOrdersByCompanyAndDateRange", new object[] {
                         StartDate,
@@ -2943,7 +2943,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_JE_GetChannels", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable QB_JE_GetChannels(int ClientID) {
             object[] results = this.Invoke("QB_JE_GetChannels", new object[] {
                         ClientID});
@@ -2953,7 +2953,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_JE_GetCompanies", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable QB_JE_GetCompanies(int ClientID, string UserName) {
             object[] results = this.Invoke("QB_JE_GetCompanies", new object[] {
                         ClientID,
@@ -2964,7 +2964,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetPaymentTerms", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable QB_GetPaymentTerms(int ClientID) {
             object[] results = this.Invoke("QB_GetPaymentTerms", new object[] {
                         ClientID});
@@ -2974,7 +2974,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/InsertandUpdateQBSettings", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void InsertandUpdateQBSettings(int ID, int ClientID, int CompanyID, int ChannelID, string QBDebitAccountFullName, string QBDebitCustomerFullName, string QBCreditAccountFullName, string QBCreditCustomerFullName, string JournalEntryType) {
             this.Invoke("InsertandUpdateQBSettings", new object[] {
                         ID,
@@ -2991,7 +2991,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/InsertandUpdateQBBankAccountSettings", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void InsertandUpdateQBBankAccountSettings(int ID, int ClientID, int CompanyID, int ChannelID, string BankAccountName) {
             this.Invoke("InsertandUpdateQBBankAccountSettings", new object[] {
                         ID,
@@ -3004,7 +3004,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/GetAllQBSettingsByCompanyAndChannel", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetAllQBSettingsByCompanyAndChannel(int CompanyID, int ChannelID, string SettlementID, int ClientID) {
             object[] results = this.Invoke("GetAllQBSettingsByCompanyAndChannel", new object[] {
                         CompanyID,
@@ -3017,7 +3017,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/UpdateOrderAsExported", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void UpdateOrderAsExported(int OrderID) {
             this.Invoke("UpdateOrderAsExported", new object[] {
                         OrderID});
@@ -3026,7 +3026,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_GetVendorInvoicePaymentsDetails", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable QB_GetVendorInvoicePaymentsDetails(System.DateTime StartDate, System.DateTime EndDate, int ClientID, int CompanyID, string VendorName, int PaymentID) {
             object[] results = this.Invoke("QB_GetVendorInvoicePaymentsDetails", new object[] {
                         StartDate,
@@ -3041,7 +3041,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("ServiceOptionsValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.sellercloud.com/QB_JE_GetV2Transactions", RequestNamespace="http://api.sellercloud.com/", ResponseNamespace="http://api.sellercloud.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute(Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataTable QB_JE_GetV2Transactions(System.DateTime StartDate, System.DateTime EndDate, int ClientID, int CompanyID, int ChannelID) {
             object[] results = this.Invoke("QB_JE_GetV2Transactions", new object[] {
                         StartDate,
