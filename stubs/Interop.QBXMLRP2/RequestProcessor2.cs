@@ -74,7 +74,7 @@ namespace Interop.QBXMLRP2
             XDocument request;
             try { request = XDocument.Parse(inputRequest); }
             catch (Exception) { throw new COMException("QuickBooks found an error when parsing the provided XML text stream."); }
-            XElement msgsRq = request.Root == null ? null : request.Root.Element("QBXMLMsgsRq");
+            XElement msgsRq = request.Root.Element("QBXMLMsgsRq");
             if (request.Root.Name != "QBXML" || msgsRq == null) throw new COMException("QuickBooks found an error when parsing the provided XML text stream.");
 
             var msgsRs = new XElement("QBXMLMsgsRs");

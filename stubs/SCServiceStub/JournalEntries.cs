@@ -26,12 +26,7 @@ namespace SCServiceStub
 
         private object InsertandUpdateQBSettings(Call c)
         {
-            XElement setting = Of("QBSetting", c).FirstOrDefault(e => (int)e.Attribute("ID") == c.Int("ID"));
-            if (setting == null)
-            {
-                int id = data.Elements("QBSetting").Select(e => (int)e.Attribute("ID")).DefaultIfEmpty(0).Max() + 1;
-                data.Add(setting = new XElement("QBSetting", new XAttribute("ID", id), new XAttribute("ClientID", c.ClientID)));
-            }
+            XElement setting = Saved("QBSetting", c);
             setting.SetAttributeValue("CompanyID", c.Int("CompanyID"));
             setting.SetAttributeValue("ChannelID", c.Int("ChannelID"));
             foreach (string name in new[] { "QBDebitAccountFullName", "QBDebitCustomerFullName", "QBCreditAccountFullName", "QBCreditCustomerFullName", "JournalEntryType" })

@@ -141,12 +141,7 @@ namespace SCServiceStub
 
         private object InsertandUpdateQBBankAccountSettings(Call c)
         {
-            XElement account = Of("BankAccount", c).FirstOrDefault(a => (int)a.Attribute("ID") == c.Int("ID"));
-            if (account == null)
-            {
-                int id = data.Elements("BankAccount").Select(a => (int)a.Attribute("ID")).DefaultIfEmpty(0).Max() + 1;
-                data.Add(account = new XElement("BankAccount", new XAttribute("ID", id), new XAttribute("ClientID", c.ClientID)));
-            }
+            XElement account = Saved("BankAccount", c);
             account.SetAttributeValue("CompanyID", c.Int("CompanyID"));
             account.SetAttributeValue("ChannelID", c.Int("ChannelID"));
             account.SetAttributeValue("BankAccountName", c.Str("BankAccountName"));

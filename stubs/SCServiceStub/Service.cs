@@ -78,6 +78,18 @@ namespace SCServiceStub
             return data.Elements(element).Where(e => (int)e.Attribute("ClientID") == c.ClientID);
         }
 
+        /// <summary>The client's record of the call's ID, or a new one with the next ID when none has it (ID -1).</summary>
+        private XElement Saved(string element, Call c)
+        {
+            XElement record = Of(element, c).FirstOrDefault(e => (int)e.Attribute("ID") == c.Int("ID"));
+            if (record == null)
+            {
+                int id = data.Elements(element).Select(e => (int)e.Attribute("ID")).DefaultIfEmpty(0).Max() + 1;
+                data.Add(record = new XElement(element, new XAttribute("ID", id), new XAttribute("ClientID", c.ClientID)));
+            }
+            return record;
+        }
+
         private object QB_GetClientSetting(Call c)
         {
             var ds = new DataSet("ClientSetting");
