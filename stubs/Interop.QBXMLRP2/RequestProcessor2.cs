@@ -115,6 +115,9 @@ namespace Interop.QBXMLRP2
                 records.Add(new XElement(ret));
         }
 
+        /// <summary>A new ListID, TxnID or TxnLineID.</summary>
+        private string NewId() { return (nextId++).ToString("X") + "-" + DateTime.Now.Ticks.ToString().Substring(8); }
+
         private static string TypeOf(XElement ret) { return ret.Name.LocalName.Substring(0, ret.Name.LocalName.Length - 3); }
 
         private static bool IsList(XElement ret) { return ret.Element("ListID") != null || ret.Element("Name") != null; }
@@ -150,7 +153,7 @@ namespace Interop.QBXMLRP2
 
             var ret = new XElement(type + "Ret");
             string now = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
-            string id = (nextId++).ToString("X") + "-" + DateTime.Now.Ticks.ToString().Substring(8);
+            string id = NewId();
             if (add.Element("Name") != null)
             {
                 string fullName = (string)add.Element("Name");
@@ -302,7 +305,7 @@ namespace Interop.QBXMLRP2
             if (!n.EndsWith("Add") && !n.EndsWith("Mod")) return new XElement(e);
             var ret = new XElement(n.Substring(0, n.Length - 3) + "Ret");
             string lineId = (string)e.Element("TxnLineID");
-            if (n.Contains("Line") && (lineId == null || lineId == "-1")) ret.Add(new XElement("TxnLineID", (nextId++).ToString("X") + "-" + DateTime.Now.Ticks.ToString().Substring(8)));
+            if (n.Contains("Line") && (lineId == null || lineId == "-1")) ret.Add(new XElement("TxnLineID", NewId()));
             ret.Add(e.Elements().Where(c => c.Name != "TxnLineID" || lineId != "-1").Select(Returned));
             return ret;
         }
