@@ -44,7 +44,7 @@ namespace VELMENO.QuickBooks.Integration.Tests
             Assert.Equal(0, ((DataTable)screen.Get<DataGridView>("dgvShippedOrders").DataSource).Rows.Count);
             screen.Close();
         }
-        }
+    }
 
     public class GenericCustomerPostingTests : IClassFixture<WebServiceFixture>
     {
