@@ -809,20 +809,21 @@ namespace VELMENO.QuickBooks.Integration.API
                 {
                     // The warehouse template is used only for Enterprise, and only when there is
                     // either a usable global site or a per-row warehouse. The per-row
-                    // QuickBooksWarehouse wins. It overwrites InventorySiteRef, so later rows with
-                    // no warehouse of their own reuse the last row's site.
+                    // QuickBooksWarehouse wins for its own row only. Rows with no warehouse of
+                    // their own use InventorySiteRef.
                     if ((ProductID != "PO Discounts") && (QBEnterpriseVersion == "YES") &&
                         (((InventorySiteRef != "") && (InventorySiteRef != "NOT FOUND")) || (QBWarehouse != "")))
                     {
+                        string siteRef = InventorySiteRef;
                         if (QBWarehouse != "")
                         {
-                            InventorySiteRef = QBWarehouse;
+                            siteRef = QBWarehouse;
                         }
                         itemLineAdd = EmbeddedResourceCache.GetXmlDocResource("BillItemLineAddWithInventorySite.xml");
                         XmlNode node = itemLineAdd.SelectSingleNode("ItemLineAdd/ItemRef/FullName");
                         node.InnerText = ProductID;
                         node = itemLineAdd.SelectSingleNode("ItemLineAdd/InventorySiteRef/FullName");
-                        node.InnerText = InventorySiteRef;
+                        node.InnerText = siteRef;
                         node = itemLineAdd.SelectSingleNode("ItemLineAdd/Quantity");
                         node.InnerText = ProductQty;
                         node = itemLineAdd.SelectSingleNode("ItemLineAdd/Amount");
