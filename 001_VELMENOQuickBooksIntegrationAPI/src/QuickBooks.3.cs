@@ -199,18 +199,19 @@ namespace VELMENO.QuickBooks.Integration.API
                     if (ProductID != "PO Discounts" && QBEnterpriseVersion == "YES" && (InventorySiteRef != "" && InventorySiteRef != "NOT FOUND" || QuickBooksWarehouse != ""))
                     {
                         // The warehouse of the row overrides the inventory site
+                        string RowSiteRef = InventorySiteRef;
                         if (QuickBooksWarehouse != "")
                         {
-                            // This overwrites the parameter itself, so a row's warehouse stays the
-                            // site for later rows that have no warehouse of their own.
-                            InventorySiteRef = QuickBooksWarehouse;
+                            // Only this row's site changes, so later rows without a warehouse
+                            // use the passed site.
+                            RowSiteRef = QuickBooksWarehouse;
                         }
                                                 
                         xdoc1 = EmbeddedResourceCache.GetXmlDocResource("BillItemLineAddWithInventorySite.xml");                        
                         oNode = xdoc1.SelectSingleNode("ItemLineAdd/ItemRef/FullName");
                         oNode.InnerText = ProductID;
                         oNode = xdoc1.SelectSingleNode("ItemLineAdd/InventorySiteRef/FullName");        
-                        oNode.InnerText = InventorySiteRef;
+                        oNode.InnerText = RowSiteRef;
                         oNode = xdoc1.SelectSingleNode("ItemLineAdd/Quantity");
                         oNode.InnerText = Qty;
                         oNode = xdoc1.SelectSingleNode("ItemLineAdd/Amount");
