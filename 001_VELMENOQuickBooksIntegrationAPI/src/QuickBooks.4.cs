@@ -330,7 +330,8 @@ namespace VELMENO.QuickBooks.Integration.API
                     parent_sku = parent_sku.Substring(0, 159);
                 }
                 // When a master SKU is present, it replaces the row SKU for everything below. That
-                // includes the shipping check and the item name.
+                // includes the shipping check and the plain item name.
+                string child_sku = sku;
                 if (!string.IsNullOrEmpty(parent_sku))
                 {
                     sku = parent_sku;
@@ -483,7 +484,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         {
                             // The item is named as a sub-item in "parent:child" form, e.g.
                             // "P100:P100-RED".
-                            XMLNode.InnerText = parent_sku + ":" + sku;
+                            XMLNode.InnerText = parent_sku + ":" + child_sku;
                         }
                     }
 
