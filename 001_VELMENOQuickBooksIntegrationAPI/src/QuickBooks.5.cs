@@ -2538,9 +2538,10 @@ namespace VELMENO.QuickBooks.Integration.API
 
                             var xmlnodClassParent = xout.CreateElement ( "ARAccountRef" ) ;
 
-                            // The ARAccountRef is placed second in InvoiceAdd, directly after its
-                            // first child.
-                            xmlnodLineParent.InsertAfter ( xmlnodClassParent ,  xmlnodLineParent.FirstChild ) ;
+                            // The ARAccountRef is placed directly after the ClassRef, or after the
+                            // CustomerRef when there is no ClassRef.
+                            var xmlnodPrevious = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/ClassRef" ) ?? xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/CustomerRef" ) ;
+                            xmlnodLineParent.InsertAfter ( xmlnodClassParent ,  xmlnodPrevious ) ;
                             var xmlnodClassChild = xout.CreateElement ( "FullName" ) ;
                             xmlnodClassChild.AppendChild ( xout.CreateTextNode ( ARAccount ) ) ;
 
