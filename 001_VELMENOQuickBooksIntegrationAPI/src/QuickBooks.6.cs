@@ -1,5 +1,6 @@
 using System;
 using System.Data.Sql;
+using System.Globalization;
 using System.Xml;
 
 namespace VELMENO.QuickBooks.Integration.API {
@@ -44,12 +45,12 @@ namespace VELMENO.QuickBooks.Integration.API {
 			// fee lines added below. Example: fees of 5.00, 0.35, 1.20 and 0.90 give a discount
 			// amount of 7.45.
 			decimal discount = new decimal();
-			// Decimal.Parse uses the current culture and throws on an empty or non-numeric string,
+			// Decimal.Parse uses the invariant culture and throws on an empty or non-numeric string,
 			// so every fee must be a parseable number even when it is zero.
-			discount += Decimal.Parse(FinalShippingFee);
-			discount += Decimal.Parse(PostingFeeTotal);
-			discount += Decimal.Parse(FinalValueTotal);
-			discount += Decimal.Parse(PaypalFeeTotal);
+			discount += Decimal.Parse(FinalShippingFee, CultureInfo.InvariantCulture);
+			discount += Decimal.Parse(PostingFeeTotal, CultureInfo.InvariantCulture);
+			discount += Decimal.Parse(FinalValueTotal, CultureInfo.InvariantCulture);
+			discount += Decimal.Parse(PaypalFeeTotal, CultureInfo.InvariantCulture);
 			xiLineAdd = EmbeddedResourceCache.GetXmlDocResource("InvoiceLineAdd.xml");
 			xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/ItemRef/FullName");
 			xmlNode.InnerText = "Discount";
@@ -59,7 +60,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 			xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/Desc");
 			xmlNode.InnerText = "";
 			xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/Amount");
-			xmlNode.InnerText = discount.ToString();
+			xmlNode.InnerText = discount.ToString(CultureInfo.InvariantCulture);
 			strXiLineAdd = xiLineAdd.OuterXml.ToString();
 			strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 
