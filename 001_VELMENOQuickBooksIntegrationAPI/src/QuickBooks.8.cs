@@ -65,10 +65,9 @@ namespace VELMENO.QuickBooks.Integration.API
 
                 //Update TotalAmount
                 XmlNode xTotalAmount = XMLdoc.SelectSingleNode("QBXML/QBXMLMsgsRq/ReceivePaymentAddRq/ReceivePaymentAdd/TotalAmount");
-                // Total is written exactly as passed, not through FormatValue. The parse above
-                // only decides whether to send, so "1,234.50" passes it in en-US and is sent with
-                // its comma.
-                xTotalAmount.InnerText = Total;
+                // Total is written through FormatValue, so grouping separators are removed and
+                // the amount is rounded to two decimals.
+                xTotalAmount.InnerText = FormatValue(Total);
 
                 //Update ARAccount
                 if ((XmlElement)XMLdoc.SelectSingleNode("QBXML/QBXMLMsgsRq/ReceivePaymentAddRq/ReceivePaymentAdd/ARAccountRef") != null)
@@ -348,12 +347,14 @@ namespace VELMENO.QuickBooks.Integration.API
         /// <returns></returns>
         public bool InvoiceExists(string RefNumber)
         {
-            // Any exception counts as "does not exist". That covers a status other than 0 or 3100,
-            // a response without InvoiceQueryRs, and a failure inside ProcessRequest.
+            // Any exception from checking the response counts as "does not exist". That covers a
+            // status other than 0 or 3100 and a response without InvoiceQueryRs. A failure inside
+            // ProcessRequest reaches the caller.
             bool result = false;
+            XmlDocument response = DoInvoiceQuery_XML(RefNumber);
             try
             {
-                CheckResult(DoInvoiceQuery_XML(RefNumber), "InvoiceQuery");
+                CheckResult(response, "InvoiceQuery");
                 result = true;
             }
             catch (Exception)
