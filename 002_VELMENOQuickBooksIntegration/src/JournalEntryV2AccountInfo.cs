@@ -179,8 +179,9 @@ namespace VELMENO.QuickBooks.Integration
                     }
                     catch (Exception exc)
                     {
-                        // A failed row is only logged. It does not set isMissingData, so the
-                        // success message below can still appear.
+                        // A failed row is logged and sets isMissingData, so the dialog stays
+                        // open instead of reporting success.
+                        isMissingData = true;
                         LogHelper.LogMessageToFile("Error occured while saving account with details; account Id: " + dtAccounts.Rows[i]["ID"] + ", company Id: "+ dtAccounts.Rows[i]["CompanyID"]+ ", channel Id: "+ dtAccounts.Rows[i]["ChannelID"]+ ", journal entry type: "+ dtAccounts.Rows[i]["JournalEntryType"] + " and account flipped: " + (Convert.ToBoolean(dtAccounts.Rows[i]["IsAccountFlipped"]) ? " yes." : " no."), "/" + this.GetType().FullName + ".cs", null);
                         LogHelper.LogMessageToFile(exc.Message, "/" + this.GetType().FullName + ".cs", exc);
                     }
@@ -912,10 +913,9 @@ namespace VELMENO.QuickBooks.Integration
 
                                 dtAccounts.Rows[i]["IsAccountFlipped"] = false;
 
-                                // This branch checks only for a negative amount. A positive
-                                // Marketplace Facilitator Tax is not flipped here, unlike the
-                                // branch above.
-                                if (amount < 0 && isAmountNegatable)
+                                // Same flip rule as the branch above, including the reverse
+                                // case for Marketplace Facilitator Tax.
+                                if (((amount < 0 && journalEntryType != "Marketplace Facilitator Tax") || (amount > 0 && journalEntryType == "Marketplace Facilitator Tax")) && isAmountNegatable)
                                 {
                                     dtAccounts.Rows[i]["QBDebitAccountFullName"] = tmpCreditAccountFullName;
                                     dtAccounts.Rows[i]["QBCreditAccountFullName"] = tmpDebitAccountFullName;
