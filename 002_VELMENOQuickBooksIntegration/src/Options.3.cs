@@ -286,6 +286,7 @@ namespace VELMENO.QuickBooks.Integration
                 {
                     this.rbDoNotPostProductClass.Checked = true;
                     RegistryDataHelper.SetRegistryValue(this.rbDoNotPostProductClass, "DoNotPostProductClass");
+                    RegistryDataHelper.SetRegistryValue(this.rbUseProductClass, "UseProductClass");
                 }
                 else if (RegistryDataHelper.GetRegistryValue("DoNotPostProductClass") == "NO")
                 {
