@@ -57,6 +57,7 @@ namespace VELMENO.QuickBooks.Integration
             // save the account info into the database.
             // if a record already exists for that [Department, Channel, EntryType] then perform an update, else insert a record.
             int CoID = service.GetClientID();
+            bool saveFailed = false;
             try
             {
                 isMissingData = false;
@@ -80,13 +81,14 @@ namespace VELMENO.QuickBooks.Integration
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString());
             }
             finally
             {
-                // Runs after an exception too, so the success message can appear after a failed
-                // call unless some row was incomplete.
-                if (!isMissingData)
+                // Runs after an exception too; the success message appears only when no call
+                // failed and no row was incomplete.
+                if (!isMissingData && !saveFailed)
                 {
                     MessageBox.Show("Accounts Saved Successfully!");
                     this.Close();
@@ -101,7 +103,7 @@ namespace VELMENO.QuickBooks.Integration
         private bool isPopulated(int index)
         {
             if ((dgvPnLEntries[0, index].Value != null) && (dgvPnLEntries[1, index].Value != null) && (dgvPnLEntries[2, index].Value != null) && (dgvPnLEntries[3, index].Value != null) && (dgvPnLEntries[4, index].Value != null) && (dgvPnLEntries[5, index].Value != null) && (dgvPnLEntries[6, index].Value != null) &&
-                (dgvPnLEntries[2, index].Value != "") && (dgvPnLEntries[3, index].Value != "") && (dgvPnLEntries[4, index].Value != "") && (dgvPnLEntries[5, index].Value != ""))
+                (Convert.ToString(dgvPnLEntries[2, index].Value) != "") && (Convert.ToString(dgvPnLEntries[3, index].Value) != "") && (Convert.ToString(dgvPnLEntries[4, index].Value) != "") && (Convert.ToString(dgvPnLEntries[5, index].Value) != ""))
             {
                 return true;
             }
@@ -202,7 +204,8 @@ namespace VELMENO.QuickBooks.Integration
                     {
                         // Skips types whose summed orders are zero or less; the integer conversion
                         // rounds fractional sums before the test.
-                        if (Convert.ToInt32(PnLJournalEntryAdd.dtShippedOrders.Compute("Sum([" + dr["EntryName"].ToString() + "])", "")) > 0)
+                        object entrySum = PnLJournalEntryAdd.dtShippedOrders.Compute("Sum([" + dr["EntryName"].ToString() + "])", "");
+                        if (entrySum != DBNull.Value && Convert.ToInt32(entrySum) > 0)
                         {
                             // Adds a row only when no saved mapping already exists for this type,
                             // company and channel, so each type appears once.
