@@ -207,7 +207,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         
         private ProductWarehouseBin[] binsField;
         
-        private byte logoBytesField;
+        private byte[] logoBytesField;
         
         private string aSINField;
         
@@ -388,7 +388,7 @@ namespace VELMENO.QuickBooks.Integration.SCWebService {
         }
         
         /// <remarks/>
-        public byte LogoBytes {
+        public byte[] LogoBytes {
             get {
                 return this.logoBytesField;
             }
