@@ -119,10 +119,10 @@ namespace VELMENO.QuickBooks.Integration
                 try
                 {
                     // OrderList holds every OrderID seen so far, so per-order fees are added only
-                    // on the first row of each order. The check is a substring test: an ID that is
-                    // contained in an earlier ID (for example "12" after "112,") counts as already
-                    // seen.
-                    if (!OrderList.Contains(drv["OrderID"].ToString()))
+                    // on the first row of each order. The check matches whole comma-delimited IDs,
+                    // so an ID contained in an earlier ID (for example "12" after "112,") is not
+                    // counted as already seen.
+                    if (!("," + OrderList).Contains("," + drv["OrderID"].ToString() + ","))
                     {
                         FinalShippingFee += decimal.Parse(drv["FinalShippingFee"].ToString());
                     };
@@ -137,7 +137,7 @@ namespace VELMENO.QuickBooks.Integration
 
                 try
                 {
-                    if (!OrderList.Contains(drv["OrderID"].ToString()))
+                    if (!("," + OrderList).Contains("," + drv["OrderID"].ToString() + ","))
                     {
                         PaypalFeeTotal += decimal.Parse(drv["PaypalFeeTotal"].ToString());
                     };
@@ -150,7 +150,7 @@ namespace VELMENO.QuickBooks.Integration
                     // it is added once per order, on that order's first row.
                     if (
                         (this.EnableKitComponents == "NO") ||
-                        ((this.EnableKitComponents != "NO") && (!OrderList.Contains(drv["OrderID"].ToString())))
+                        ((this.EnableKitComponents != "NO") && (!("," + OrderList).Contains("," + drv["OrderID"].ToString() + ",")))
                         )
                     {
                         FinalValueTotal += decimal.Parse(drv["FinalValueTotal"].ToString());
