@@ -135,6 +135,8 @@ namespace VELMENO.QuickBooks.Integration
 
             Companycolumn.ReadOnly = true;
 
+            Companycolumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+
             dgvPnLEntries.Columns.Add(Companycolumn);
 
             DataGridViewTextBoxColumn Channelcolumn = new DataGridViewTextBoxColumn();  // Define columns at run time for dgvPnlEntries Datagridview.
@@ -148,6 +150,8 @@ namespace VELMENO.QuickBooks.Integration
             Channelcolumn.DataPropertyName = "Channel";
 
             Channelcolumn.ReadOnly = true;
+
+            Channelcolumn.SortMode = DataGridViewColumnSortMode.NotSortable;
 
             dgvPnLEntries.Columns.Add(Channelcolumn);
 
@@ -185,6 +189,8 @@ namespace VELMENO.QuickBooks.Integration
                 BankAccountNamecolumn.HeaderText = "Bank Account  Name";
 
                 BankAccountNamecolumn.ReadOnly = true;
+
+                BankAccountNamecolumn.SortMode = DataGridViewColumnSortMode.NotSortable;
 
                 dgvPnLEntries.Columns.Add(BankAccountNamecolumn);
             }
