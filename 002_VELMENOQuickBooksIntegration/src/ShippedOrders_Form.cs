@@ -21,6 +21,7 @@ namespace VELMENO.QuickBooks.Integration
 			// The service expects "eBayOrder" for eBay, while the channel list shows "eBay". The
 			// mapping is reversed after loading so the combo box shows the display name again.
 			Channel = Channel == "eBay" ? "eBayOrder" : Channel;
+			bool invoiceAddWasEnabled = btnInvoiceAdd.Enabled;
 			try
 			{
 				// Marks data as loaded and stamps the time before the fetch starts. A failed fetch
@@ -200,9 +201,9 @@ namespace VELMENO.QuickBooks.Integration
                         }
                 }
 
-                // The progress window is only closed and invoice creation re-enabled on success.
-                // If an exception is thrown, the catch block shows the message but leaves the
-                // window open and the button disabled.
+                // The progress window is closed and invoice creation re-enabled here on success.
+                // If an exception is thrown, the catch block shows the message, closes the
+                // window and restores the button's earlier state.
                 frmProgressStatus.Close();
 				frmProgressStatus.Dispose();
 				btnInvoiceAdd.Enabled = true;
@@ -227,6 +228,9 @@ namespace VELMENO.QuickBooks.Integration
 			{
                 LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.ShippedOrders.cs", ex);
 				MessageBox.Show(ex.Message);
+				frmProgressStatus?.Close();
+				frmProgressStatus?.Dispose();
+				btnInvoiceAdd.Enabled = invoiceAddWasEnabled;
 			}
 		}
 
