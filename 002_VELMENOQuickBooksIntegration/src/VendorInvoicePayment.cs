@@ -18,8 +18,8 @@ namespace VELMENO.QuickBooks.Integration
         /// never grows the grid past it.
         /// </summary>
         int dgvVendorInvoiceMaximumHeight;
-        DataTable dtVendorInvoicePayments = null;
-        DataTable dtVendorInvoicePaymentDetails = null;
+        DataTable dtVendorInvoicePayments = new DataTable();
+        DataTable dtVendorInvoicePaymentDetails = new DataTable();
         ProgressStatus frmProgressStatus;
 
         SCWebService.SCService service = WebServiceHelper.CreateNew();
@@ -168,6 +168,8 @@ namespace VELMENO.QuickBooks.Integration
             {
                 LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.VendorInvoicePayment.cs", ex);
                 MessageBox.Show(ex.Message);
+                frmProgressStatus?.Close();
+                frmProgressStatus?.Dispose();
             }
         }
 
@@ -201,9 +203,10 @@ namespace VELMENO.QuickBooks.Integration
                 }
             }
             // Setting Text selects the item whose display text matches. If the chosen company is
-            // no longer in the rows, nothing is selected, and the next Get Payments click fails on
-            // a null SelectedItem.
+            // no longer in the rows, ALL is selected instead.
             comboBoxCompanies.Text = SelectedCompany;
+            if (comboBoxCompanies.SelectedIndex < 0)
+                comboBoxCompanies.SelectedIndex = 0;
             LoadingCompanyList = false;
         }
 
@@ -230,6 +233,8 @@ namespace VELMENO.QuickBooks.Integration
                 }
             }
             comboBoxVendors.Text = SelectedVendorName;
+            if (comboBoxVendors.SelectedIndex < 0)
+                comboBoxVendors.SelectedIndex = 0;
             LoadingVendorList = false;
         }
 
@@ -377,11 +382,15 @@ namespace VELMENO.QuickBooks.Integration
                             if (AmountPaid > 0)
                             {
                                 // Only lines with AmountPaid above zero are matched to bills. A
-                                // second line with the same InvoiceNumber in one payment makes
-                                // Dictionary.Add throw, and the outer catch then ends the whole
-                                // posting run.
-                                PaymentDetails.Add(paymentRow["InvoiceNumber"].ToString(), AmountPaid);
-                                PaymentInvoiceList.Add(paymentRow["InvoiceNumber"].ToString());
+                                // second line with the same InvoiceNumber in one payment adds its
+                                // amount to the first.
+                                if (PaymentDetails.ContainsKey(paymentRow["InvoiceNumber"].ToString()))
+                                    PaymentDetails[paymentRow["InvoiceNumber"].ToString()] += AmountPaid;
+                                else
+                                {
+                                    PaymentDetails.Add(paymentRow["InvoiceNumber"].ToString(), AmountPaid);
+                                    PaymentInvoiceList.Add(paymentRow["InvoiceNumber"].ToString());
+                                }
                                 // sumAmountPaid counts only the positive lines. It is later
                                 // compared with PaymentAmount to find an unapplied balance.
                                 sumAmountPaid = sumAmountPaid + AmountPaid;
@@ -509,7 +518,10 @@ namespace VELMENO.QuickBooks.Integration
                                         }
                                     }
                                     else
+                                    {
                                         importFailed++;
+                                        continue;
+                                    }
                                 }
                                 //paying with creditcard
                                 else if (PaymentMethod == "1")
@@ -531,7 +543,10 @@ namespace VELMENO.QuickBooks.Integration
                                         }
                                     }
                                     else
+                                    {
                                         importFailed++;
+                                        continue;
+                                    }
                                 }
                             }
                             catch (Exception ex)
@@ -546,9 +561,9 @@ namespace VELMENO.QuickBooks.Integration
 
                             try
                             {
-                                // This marks the payment as exported even when strResult did not
-                                // contain "successfully". Only an exception above prevents the
-                                // call.
+                                // This marks the payment as exported only when strResult
+                                // contained "successfully". A failure or an exception above
+                                // skips the call.
                                 service.UpdateVendorInvoicePaymentAsExported(PaymentID);
                             }
                             catch (Exception ex)
@@ -594,7 +609,10 @@ namespace VELMENO.QuickBooks.Integration
                                             }
                                         }
                                         else
+                                        {
                                             importFailed++;
+                                            continue;
+                                        }
                                     }
                                     catch (Exception ex)
                                     {
@@ -635,7 +653,10 @@ namespace VELMENO.QuickBooks.Integration
                                             }
                                         }
                                         else
+                                        {
                                             importFailed++;
+                                            continue;
+                                        }
                                     }
                                     catch (Exception ex)
                                     {
