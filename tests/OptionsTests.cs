@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
+using Microsoft.Win32;
 using Xunit;
 
 namespace VELMENO.QuickBooks.Integration.Tests
@@ -32,6 +33,19 @@ namespace VELMENO.QuickBooks.Integration.Tests
             Options again = Open();
             Assert.True(again.Get<CheckBox>("cbMarkFeesPaid").Checked);
             Assert.Equal("1", RegistryDataHelper.GetRegistryValue("AmazonOrderPaymentOption"));
+            again.Close();
+        }
+
+        [Fact]
+        public void WithNoProductClassStoredDoNotPostStaysChosenOnTheNextLoad()
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(RegistryDataHelper.KEY_ROOT, true))
+                foreach (string name in new[] { "DoNotPostProductClass", "UseSellerCloudAsProductClass", "UseProductClass", "UseWarehouseAsProductClass" })
+                    key.DeleteValue(name, false);
+            Open().Close();
+            Options again = Open();
+            Assert.True(again.Get<RadioButton>("rbDoNotPostProductClass").Checked);
+            Assert.False(again.Get<RadioButton>("rbUseSellerCloudAsProductClass").Checked);
             again.Close();
         }
 
