@@ -631,17 +631,17 @@ namespace VELMENO.QuickBooks.Integration.API
             // Message must be the exact request name, e.g. "InvoiceAdd" gives
             // "QBXML/QBXMLMsgsRs/InvoiceAddRs". A wrong name or a missing attribute throws
             // NullReferenceException instead of the status exception.
-            string nnn = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
+            string responsePath = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
             // Status is stored in the public instance fields, so after any call they hold only the
             // most recent response's values.
-            statusCode = XMLResponse.SelectSingleNode(nnn).Attributes["statusCode"].InnerText.ToString();
-            statusSeverity = XMLResponse.SelectSingleNode(nnn).Attributes["statusSeverity"].InnerText.ToString();
-            statusMessage = XMLResponse.SelectSingleNode(nnn).Attributes["statusMessage"].InnerText.ToString();
+            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText.ToString();
+            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText.ToString();
+            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText.ToString();
             String returnValue = "";
             // A RefNumber is returned only for InvoiceAdd with an InvoiceRet; every other case
             // returns "".
-            if ((Message == "InvoiceAdd") && (XMLResponse.SelectSingleNode(nnn).SelectSingleNode("InvoiceRet") != null))
-                returnValue = XMLResponse.SelectSingleNode(nnn).SelectSingleNode("InvoiceRet").SelectSingleNode("RefNumber").InnerText;
+            if ((Message == "InvoiceAdd") && (XMLResponse.SelectSingleNode(responsePath).SelectSingleNode("InvoiceRet") != null))
+                returnValue = XMLResponse.SelectSingleNode(responsePath).SelectSingleNode("InvoiceRet").SelectSingleNode("RefNumber").InnerText;
 
             result = " statusCode: " + statusCode + "\n statusSeverity: " + statusSeverity + "\n statusMessage: " + statusMessage + "\n";
             // Only the code decides. Both 0 and 3100 count as success, statusSeverity is reported
@@ -668,14 +668,14 @@ namespace VELMENO.QuickBooks.Integration.API
         {
             // Same lookup rules as CheckResult_ChannelInvoice: Message must name the request
             // exactly, and a missing response node or attribute throws NullReferenceException.
-            string nnn = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
-            statusCode = XMLResponse.SelectSingleNode(nnn).Attributes["statusCode"].InnerText.ToString();
-            statusSeverity = XMLResponse.SelectSingleNode(nnn).Attributes["statusSeverity"].InnerText.ToString();
-            statusMessage = XMLResponse.SelectSingleNode(nnn).Attributes["statusMessage"].InnerText.ToString();
+            string responsePath = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
+            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText.ToString();
+            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText.ToString();
+            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText.ToString();
             String returnValue = "";
             // Only BillAdd returns a value, the new bill's TxnID; all other messages return "".
-            if ((Message == "BillAdd") && (XMLResponse.SelectSingleNode(nnn).SelectSingleNode("BillRet") != null))
-                returnValue = XMLResponse.SelectSingleNode(nnn).SelectSingleNode("BillRet").SelectSingleNode("TxnID").InnerText;
+            if ((Message == "BillAdd") && (XMLResponse.SelectSingleNode(responsePath).SelectSingleNode("BillRet") != null))
+                returnValue = XMLResponse.SelectSingleNode(responsePath).SelectSingleNode("BillRet").SelectSingleNode("TxnID").InnerText;
 
             result = " statusCode: " + statusCode + "\n statusSeverity: " + statusSeverity + "\n statusMessage: " + statusMessage + "\n";
             if ((statusCode == "0") || (statusCode == "3100"))
@@ -696,10 +696,10 @@ namespace VELMENO.QuickBooks.Integration.API
         /// <param name="Message"></param>
         public string CheckResult2(XmlDocument XMLResponse, string Message)
         {
-            string nnn = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
-            statusCode = XMLResponse.SelectSingleNode(nnn).Attributes["statusCode"].InnerText.ToString();
-            statusSeverity = XMLResponse.SelectSingleNode(nnn).Attributes["statusSeverity"].InnerText.ToString();
-            statusMessage = XMLResponse.SelectSingleNode(nnn).Attributes["statusMessage"].InnerText.ToString();
+            string responsePath = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
+            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText.ToString();
+            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText.ToString();
+            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText.ToString();
             result = " statusCode: " + statusCode + "\n statusSeverity: " + statusSeverity + "\n statusMessage: " + statusMessage + "\n";
             if ((statusCode == "0") || (statusCode == "3100"))
             {
