@@ -1879,7 +1879,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         xn = InvoiceBillToAddress.SelectSingleNode("BillAddress/Country");
                         xn.InnerText = billToCountry;
 
-                        sShippingAddress = InvoiceBillToAddress.OuterXml.ToString();
+                        sShippingAddress = InvoiceBillToAddress.OuterXml;
                     }
 
 
@@ -1906,7 +1906,7 @@ namespace VELMENO.QuickBooks.Integration.API
                     // From here on the header is edited as a string. Lines are added by replacing
                     // text, so the tags matched below must appear exactly as written, with no
                     // attributes or extra whitespace.
-                    entireCMAddXML = xd.OuterXml.ToString();
+                    entireCMAddXML = xd.OuterXml;
                     // When an inventory site is set, the processing instruction's version is
                     // raised from 2.0 to 11.0. Lines then use the site template. The replace does
                     // nothing unless the resource holds exactly the text ?qbxml version="2.0"?.
@@ -1981,7 +1981,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         // and the document is rebuilt from it. The match must be exact, with no
                         // whitespace between the tags.
                         xn1.InnerText = "";
-                        String orignalGrap = cmLineItemXml.OuterXml.ToString();
+                        String orignalGrap = cmLineItemXml.OuterXml;
                         String GroupxmlString = orignalGrap.Replace(@"<InventorySiteRef><FullName></FullName></InventorySiteRef>", "");
                         cmLineItemXml = null;
                         cmLineItemXml = new System.Xml.XmlDocument();
@@ -2066,7 +2066,7 @@ namespace VELMENO.QuickBooks.Integration.API
                 // Each line is added just before the closing CreditMemoAdd tag, so lines appear in
                 // row order after the header fields. This assumes that closing tag occurs exactly
                 // once in the header.
-                entireSOLIAddXML = cmLineItemXml.OuterXml.ToString();
+                entireSOLIAddXML = cmLineItemXml.OuterXml;
                 entireCMAddXML = entireCMAddXML.Replace("</CreditMemoAdd>", entireSOLIAddXML + "</CreditMemoAdd>");
             }
 

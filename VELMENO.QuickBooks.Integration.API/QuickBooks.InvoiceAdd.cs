@@ -2253,9 +2253,9 @@ namespace VELMENO.QuickBooks.Integration.API
                         // Any ARAccountRef in the template is removed first, so a non-empty
                         // ARAccount setting adds exactly one element and an empty setting leaves
                         // none.
-                        if ( ( XmlElement )xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/ARAccountRef" ) != null )
+                        if ( xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/ARAccountRef" ) != null )
                         {
-                            xmlnodNode = ( XmlElement )xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/ARAccountRef" ) ;
+                            xmlnodNode = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/ARAccountRef" ) ;
 
                             XmlNode parent = xmlnodNode.ParentNode ;
 
@@ -2274,7 +2274,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             {
                                 xmlnodNode = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/CustomerRef" ) ;
 
-                                var xmlnodLineParent = ( XmlElement )xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd" ) ;
+                                var xmlnodLineParent = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd" ) ;
 
                                 var xmlnodClassParent = xout.CreateElement ( "ClassRef" ) ;
 
@@ -2304,7 +2304,7 @@ namespace VELMENO.QuickBooks.Integration.API
                                 // The ClassRef is emptied and then removed by text replacement,
                                 // which only works if serialization produces exactly this tag text
                                 // with no whitespace or attributes. The document is then reloaded.
-                                ret = xout.OuterXml.ToString() ;
+                                ret = xout.OuterXml ;
 
                                 ret = ret.Replace ( "<ClassRef><FullName></FullName></ClassRef>" , "" ) ;
 
@@ -2451,7 +2451,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
                             xmlnodNode.InnerText = BillToCountry ;
 
-                            sBill = xout3.OuterXml.ToString() ;
+                            sBill = xout3.OuterXml ;
 
                         }
 
@@ -2468,7 +2468,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             xmlnodNode.InnerText = OrderReferenceNumber ;
                         }
 
-                        ret = xout.OuterXml.ToString() ;
+                        ret = xout.OuterXml ;
 
                         // if terms is null or empty then remove node
                         if ( Terms != "" )
@@ -2479,7 +2479,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             {
                                 xmlnodNode = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/PONumber" ) ;
 
-                                var xmlnodLineParent = ( XmlElement )xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd" ) ;
+                                var xmlnodLineParent = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd" ) ;
 
                                 var xmlnodClassParent = xout.CreateElement ( "TermsRef" ) ;
 
@@ -2509,7 +2509,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
                                 // Like ClassRef, TermsRef is emptied and then removed by text
                                 // replacement before the document is reloaded.
-                                ret = xout.OuterXml.ToString() ;
+                                ret = xout.OuterXml ;
 
                                 ret = ret.Replace ( "<TermsRef><FullName></FullName></TermsRef>" , "" ) ;
 
@@ -2534,7 +2534,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         if ( ARAccount != "" )
                         {
 
-                            var xmlnodLineParent = ( XmlElement )xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd" ) ;
+                            var xmlnodLineParent = xout.SelectSingleNode ( @"QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd" ) ;
 
                             var xmlnodClassParent = xout.CreateElement ( "ARAccountRef" ) ;
 
@@ -2551,7 +2551,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         // From here on the request exists only as the string ret. Every later line
                         // is spliced into that text before the closing InvoiceAdd tag, and xout is
                         // no longer changed.
-                        ret = xout.OuterXml.ToString() ;
+                        ret = xout.OuterXml ;
 
                         // The version 2.0 header is changed to 11.0 when inventory sites are used.
                         // The same change for Enterprise is made again after the loop, and a
@@ -2715,7 +2715,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             // remove the empty InventorySiteRef element
                             xmlnodNode.InnerText = "" ;
 
-                            siteRet = xout2.OuterXml.ToString() ;
+                            siteRet = xout2.OuterXml ;
 
                             siteRet2 = siteRet.Replace ( "<InventorySiteRef><FullName></FullName></InventorySiteRef>" , "" ) ;
 
@@ -2727,7 +2727,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         }
                     }
 
-                    ret2 = xout2.OuterXml.ToString() ;
+                    ret2 = xout2.OuterXml ;
 
                     // Each line is appended just before the closing tag, so lines keep the row
                     // order.
@@ -2826,7 +2826,7 @@ namespace VELMENO.QuickBooks.Integration.API
                                 // remove the empty InventorySiteRef element
                                 xmlnodNode.InnerText = "" ;
 
-                                siteRet = xout2.OuterXml.ToString() ;
+                                siteRet = xout2.OuterXml ;
 
                                 siteRet2 = siteRet.Replace ( "<InventorySiteRef><FullName></FullName></InventorySiteRef>" , "" ) ;
 
@@ -2865,7 +2865,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             // remove the empty InventorySiteRef element
                             xmlnodNode.InnerText = "" ;
 
-                            siteRet = xout2.OuterXml.ToString() ;
+                            siteRet = xout2.OuterXml ;
 
                             siteRet2 = siteRet.Replace ( "<InventorySiteRef><FullName></FullName></InventorySiteRef>" , "" ) ;
 
@@ -2880,7 +2880,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         if ( DoNotPostSubtotalForGroup == "NO" )
                         {
 
-                            ret2 = xout2.OuterXml.ToString() ;
+                            ret2 = xout2.OuterXml ;
 
                             ret =  ret.Replace ( "</InvoiceAdd>" , ret2 + "</InvoiceAdd>" ) ;
 
@@ -2915,7 +2915,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
                     // Appends whatever xout2 holds last: the normal line, the group, or the Kit
                     // SubTotal line.
-                    ret2 = xout2.OuterXml.ToString() ;
+                    ret2 = xout2.OuterXml ;
 
                     ret = ret.Replace ( "</InvoiceAdd>" , ret2 + "</InvoiceAdd>" ) ;
                 }

@@ -37,8 +37,8 @@ namespace VELMENO.QuickBooks.Integration.API {
 			// The line is joined to the header as text, replacing the closing InvoiceAdd tag. This
 			// works only while the template holds exactly one such tag and the inserted values do
 			// not contain it.
-			string strXiAdd = xiAdd.OuterXml.ToString();
-			string strXiLineAdd = xiLineAdd.OuterXml.ToString();
+			string strXiAdd = xiAdd.OuterXml;
+			string strXiLineAdd = xiLineAdd.OuterXml;
 			strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 
 			// The discount line carries the sum of all four fees, so it can offset the separate
@@ -61,7 +61,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 			xmlNode.InnerText = "";
 			xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/Amount");
 			xmlNode.InnerText = discount.ToString(CultureInfo.InvariantCulture);
-			strXiLineAdd = xiLineAdd.OuterXml.ToString();
+			strXiLineAdd = xiLineAdd.OuterXml;
 			strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 
 			// A zero fee adds no line of its own, but it still enters the discount sum above.
@@ -75,7 +75,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 					xmlNode.InnerText = "";
 					xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/Amount");
 					xmlNode.InnerText = FinalShippingFee;
-					strXiLineAdd = xiLineAdd.OuterXml.ToString();
+					strXiLineAdd = xiLineAdd.OuterXml;
 					strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 			}
 			if (Decimal.Parse(PostingFeeTotal) != 0) {
@@ -91,7 +91,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 					// Each line is spliced in just before the closing tag, so lines reach the
 					// request in the order they are built: product, discount, then shipping,
 					// posting, commission and payment fees.
-					strXiLineAdd = xiLineAdd.OuterXml.ToString();
+					strXiLineAdd = xiLineAdd.OuterXml;
 					strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 			}
 			if (Decimal.Parse(FinalValueTotal) != 0) {
@@ -104,7 +104,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 					xmlNode.InnerText = "";
 					xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/Amount");
 					xmlNode.InnerText = FinalValueTotal;
-					strXiLineAdd = xiLineAdd.OuterXml.ToString();
+					strXiLineAdd = xiLineAdd.OuterXml;
 					strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 			}
 			if (Decimal.Parse(PaypalFeeTotal) != 0) {
@@ -117,7 +117,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 					xmlNode.InnerText = "";
 					xmlNode = xiLineAdd.SelectSingleNode("InvoiceLineAdd/Amount");
 					xmlNode.InnerText = PaypalFeeTotal;
-					strXiLineAdd = xiLineAdd.OuterXml.ToString();
+					strXiLineAdd = xiLineAdd.OuterXml;
 					strXiAdd = strXiAdd.Replace("</InvoiceAdd>", strXiLineAdd + "</InvoiceAdd>");
 			}
 
@@ -139,10 +139,10 @@ namespace VELMENO.QuickBooks.Integration.API {
 
 			// TxnID and EditSequence come from the first returned invoice. A missing invoice makes
 			// SelectSingleNode return null and this line throw.
-			string strTxnID = xiQuery.SelectSingleNode("QBXML/QBXMLMsgsRs/InvoiceQueryRs/InvoiceRet/TxnID").InnerText.ToString();
+			string strTxnID = xiQuery.SelectSingleNode("QBXML/QBXMLMsgsRs/InvoiceQueryRs/InvoiceRet/TxnID").InnerText;
 			// The edit sequence from the query is sent back with the change, so the change applies
 			// to the invoice as last read.
-			string strEditSeq = xiQuery.SelectSingleNode("QBXML/QBXMLMsgsRs/InvoiceQueryRs/InvoiceRet/EditSequence").InnerText.ToString();
+			string strEditSeq = xiQuery.SelectSingleNode("QBXML/QBXMLMsgsRs/InvoiceQueryRs/InvoiceRet/EditSequence").InnerText;
 
 			XmlDocument xiMod = new System.Xml.XmlDocument();
 			XmlDocument xiLineModDelete = new System.Xml.XmlDocument();
@@ -153,7 +153,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 			xmlNode.InnerText = strTxnID;
 			xmlNode = xiMod.SelectSingleNode("QBXML/QBXMLMsgsRq/InvoiceModRq/InvoiceMod/EditSequence");
 			xmlNode.InnerText = strEditSeq;
-			string strTxML = xiMod.OuterXml.ToString();
+			string strTxML = xiMod.OuterXml;
 
 			/// Grab all the Line ID and Product ID to remove
 			XmlNodeList txnLineID = xiQuery.SelectNodes("/QBXML/QBXMLMsgsRs/InvoiceQueryRs/InvoiceRet/InvoiceLineRet/TxnLineID");
@@ -167,7 +167,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 					xiLineModDelete = EmbeddedResourceCache.GetXmlDocResource("InvoiceLineModTxnLineID.xml");
 					xmlNode = xiLineModDelete.SelectSingleNode("InvoiceLineMod/TxnLineID");
 					xmlNode.InnerText = strLineID;
-					strLineEntryDelete = xiLineModDelete.OuterXml.ToString();
+					strLineEntryDelete = xiLineModDelete.OuterXml;
 					strTxML = strTxML.Replace("</InvoiceMod>", strLineEntryDelete + "</InvoiceMod>");
 			}
 
@@ -182,7 +182,7 @@ namespace VELMENO.QuickBooks.Integration.API {
 			xmlNode.InnerText = Qty;
 			xmlNode = xiLineModDelete.SelectSingleNode("InvoiceLineMod/Amount");
 			xmlNode.InnerText = Total;
-			strLineEntry = xiLineModDelete.OuterXml.ToString();
+			strLineEntry = xiLineModDelete.OuterXml;
 			strTxML = strTxML.Replace("</InvoiceMod>", strLineEntry + "</InvoiceMod>");
 
 			XmlDocument xmlDoc = new System.Xml.XmlDocument();

@@ -467,7 +467,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             node.InnerText = "Vendor Invoice #:";
                         }
                     }
-                    XMLDocText = doc.OuterXml.ToString();
+                    XMLDocText = doc.OuterXml;
                 }
 
                 var className = string.Empty;
@@ -586,8 +586,8 @@ namespace VELMENO.QuickBooks.Integration.API
                     node.InnerText = className;
                 }
 
-                xml3 = expLineAdd.OuterXml.ToString();
-                xml2 = itemLineAdd.OuterXml.ToString();
+                xml3 = expLineAdd.OuterXml;
+                xml2 = itemLineAdd.OuterXml;
 
                 //	Blank out class ref
                 if (className == "") xml2 = xml2.Replace("<ClassRef><FullName></FullName></ClassRef>", "");
@@ -748,7 +748,7 @@ namespace VELMENO.QuickBooks.Integration.API
                         node = doc.SelectSingleNode("QBXML/QBXMLMsgsRq/BillAddRq/BillAdd/Memo");
                         node.InnerText = "PO Reference #: " + psID;
                     }
-                    XMLDocText = doc.OuterXml.ToString();
+                    XMLDocText = doc.OuterXml;
                 }
 
                 //	Build item lines which are dynamic..ie. how many lines depends how many products in PO
@@ -908,8 +908,8 @@ namespace VELMENO.QuickBooks.Integration.API
                 // expLineAdd and itemLineAdd keep their last value between rows. Only the one
                 // picked by the condition below is appended, so a stale copy of the other is never
                 // used.
-                xml3 = expLineAdd.OuterXml.ToString();
-                xml2 = itemLineAdd.OuterXml.ToString();
+                xml3 = expLineAdd.OuterXml;
+                xml2 = itemLineAdd.OuterXml;
 
                 //	Blank out class ref
                 if (className == "") xml2 = xml2.Replace("<ClassRef><FullName></FullName></ClassRef>", "");

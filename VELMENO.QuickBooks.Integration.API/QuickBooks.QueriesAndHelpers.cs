@@ -70,12 +70,12 @@ namespace VELMENO.QuickBooks.Integration.API
                 xTotalAmount.InnerText = FormatValue(Total);
 
                 //Update ARAccount
-                if ((XmlElement)XMLdoc.SelectSingleNode("QBXML/QBXMLMsgsRq/ReceivePaymentAddRq/ReceivePaymentAdd/ARAccountRef") != null)
+                if (XMLdoc.SelectSingleNode("QBXML/QBXMLMsgsRq/ReceivePaymentAddRq/ReceivePaymentAdd/ARAccountRef") != null)
                 {
                     // The variable is reused only to hold the ARAccountRef node. TotalAmount
                     // already has its text, so this doesn't change it. Removing the template's
                     // ARAccountRef means at most one is ever sent.
-                    xTotalAmount = (XmlElement)XMLdoc.SelectSingleNode("QBXML/QBXMLMsgsRq/ReceivePaymentAddRq/ReceivePaymentAdd/ARAccountRef");
+                    xTotalAmount = XMLdoc.SelectSingleNode("QBXML/QBXMLMsgsRq/ReceivePaymentAddRq/ReceivePaymentAdd/ARAccountRef");
                     XmlNode parent1 = xTotalAmount.ParentNode; // obtain the node's parent
                     parent1.RemoveChild(xTotalAmount);
                 }
@@ -634,9 +634,9 @@ namespace VELMENO.QuickBooks.Integration.API
             string responsePath = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
             // Status is stored in the public instance fields, so after any call they hold only the
             // most recent response's values.
-            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText.ToString();
-            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText.ToString();
-            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText.ToString();
+            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText;
+            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText;
+            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText;
             String returnValue = "";
             // A RefNumber is returned only for InvoiceAdd with an InvoiceRet; every other case
             // returns "".
@@ -669,9 +669,9 @@ namespace VELMENO.QuickBooks.Integration.API
             // Same lookup rules as CheckResult_ChannelInvoice: Message must name the request
             // exactly, and a missing response node or attribute throws NullReferenceException.
             string responsePath = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
-            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText.ToString();
-            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText.ToString();
-            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText.ToString();
+            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText;
+            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText;
+            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText;
             String returnValue = "";
             // Only BillAdd returns a value, the new bill's TxnID; all other messages return "".
             if ((Message == "BillAdd") && (XMLResponse.SelectSingleNode(responsePath).SelectSingleNode("BillRet") != null))
@@ -697,9 +697,9 @@ namespace VELMENO.QuickBooks.Integration.API
         public string CheckResult2(XmlDocument XMLResponse, string Message)
         {
             string responsePath = "QBXML/QBXMLMsgsRs/" + Message + "Rs";
-            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText.ToString();
-            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText.ToString();
-            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText.ToString();
+            statusCode = XMLResponse.SelectSingleNode(responsePath).Attributes["statusCode"].InnerText;
+            statusSeverity = XMLResponse.SelectSingleNode(responsePath).Attributes["statusSeverity"].InnerText;
+            statusMessage = XMLResponse.SelectSingleNode(responsePath).Attributes["statusMessage"].InnerText;
             result = " statusCode: " + statusCode + "\n statusSeverity: " + statusSeverity + "\n statusMessage: " + statusMessage + "\n";
             if ((statusCode == "0") || (statusCode == "3100"))
             {

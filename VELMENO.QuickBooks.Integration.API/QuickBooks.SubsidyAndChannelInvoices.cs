@@ -43,7 +43,7 @@ namespace VELMENO.QuickBooks.Integration.API
             }
             XMLNode = pDocRq.SelectSingleNode("QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/Memo");
             XMLNode.InnerText = Memo;
-            s_InvoiceAdd = pDocRq.OuterXml.ToString();
+            s_InvoiceAdd = pDocRq.OuterXml;
             
 
             // This text replace only matches a header that reads exactly version="2.0". With any
@@ -80,7 +80,7 @@ namespace VELMENO.QuickBooks.Integration.API
                 // FormatValue is applied to the raw text of the amount column. A DBNull amount
                 // reaches it as an empty string.
                 XMLNode.InnerText = FormatValue(row["amount"].ToString());
-                s_InvoiceLineAdd = pDocLineItem.OuterXml.ToString();
+                s_InvoiceLineAdd = pDocLineItem.OuterXml;
                 
                 // Each line is spliced in just before the closing tag, so lines keep row order.
                 // This relies on the header holding exactly one </InvoiceAdd>. A second occurrence
@@ -119,7 +119,7 @@ namespace VELMENO.QuickBooks.Integration.API
             }
             XMLNode = pDocRq.SelectSingleNode("QBXML/QBXMLMsgsRq/CreditMemoAddRq/CreditMemoAdd/Memo");
             XMLNode.InnerText = Memo;
-            String s_Request = pDocRq.OuterXml.ToString();
+            String s_Request = pDocRq.OuterXml;
 
 
             // This is the same header version switch as for invoices. It must run on the
@@ -174,7 +174,7 @@ namespace VELMENO.QuickBooks.Integration.API
                     XMLNode.InnerText = InventorySiteRef;
                 }
 
-                string s_LineItem = pDocLineItem.OuterXml.ToString();
+                string s_LineItem = pDocLineItem.OuterXml;
                 // Lines are appended in row order before the single closing CreditMemoAdd tag.
                 s_Request = s_Request.Replace("</CreditMemoAdd>", s_LineItem + "</CreditMemoAdd>");
 
@@ -437,7 +437,7 @@ namespace VELMENO.QuickBooks.Integration.API
                     XMLNode = doc_request.SelectSingleNode("QBXML/QBXMLMsgsRq/InvoiceAddRq/InvoiceAdd/IsToBePrinted");
                     XMLNode.InnerText = "false";
 
-                    string s_Request = doc_request.OuterXml.ToString();
+                    string s_Request = doc_request.OuterXml;
 
                     if (AutoGenerateInvoiceNumber == "YES")
                     {
@@ -502,7 +502,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
 
 
-                    string s_LineItems = doc_line.OuterXml.ToString();
+                    string s_LineItems = doc_line.OuterXml;
                     // The line goes in before the closing tag, so lines stay in row order.
                     GlobalLineItems = GlobalLineItems.Replace("</InvoiceAdd>", s_LineItems + "</InvoiceAdd>");
                 }
@@ -524,7 +524,7 @@ namespace VELMENO.QuickBooks.Integration.API
                     XMLNode = doc_line.SelectSingleNode("InvoiceLineAdd/Amount");
                     XMLNode.InnerText = total;
 
-                    string s_LineItems = doc_line.OuterXml.ToString();
+                    string s_LineItems = doc_line.OuterXml;
                     GlobalLineItems = GlobalLineItems.Replace("</InvoiceAdd>", s_LineItems + "</InvoiceAdd>");
 
                 }

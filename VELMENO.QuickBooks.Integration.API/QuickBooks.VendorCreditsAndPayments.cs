@@ -127,7 +127,7 @@ namespace VELMENO.QuickBooks.Integration.API
                     }
 
                     // We are just creating the shell - NO ITEM LINES YET
-                    strInvoiceSummaryResult = xDoc.OuterXml.ToString();
+                    strInvoiceSummaryResult = xDoc.OuterXml;
                 }
 
                 // Create Summary only if PostVendorInvoicesInSummary = YES - and you are posting Inventory on the Vendor Invoice
@@ -286,8 +286,8 @@ namespace VELMENO.QuickBooks.Integration.API
                 // for the kind of line the current row just filled, so a stale document is never
                 // spliced in. Before any expense row, xdoc2 is an empty document and its OuterXml
                 // is "".
-                lineAdd = xdoc2.OuterXml.ToString();
-                itemLine = xdoc1.OuterXml.ToString();
+                lineAdd = xdoc2.OuterXml;
+                itemLine = xdoc1.OuterXml;
 
                 // The template serializes an empty class as this exact text. Removing it sends the
                 // line with no ClassRef at all instead of an empty name. The match is literal, so
@@ -349,13 +349,13 @@ namespace VELMENO.QuickBooks.Integration.API
             oNode.InnerText = AccountName;    
             oNode = doc.SelectSingleNode("QBXML/QBXMLMsgsRq/BillPaymentCheckAddRq/BillPaymentCheckAdd/RefNumber");
             oNode.InnerText = OrderID;
-            strResult = doc.OuterXml.ToString();
+            strResult = doc.OuterXml;
 
             oNode = doc2.SelectSingleNode("AppliedToTxnAdd/TxnID");
             oNode.InnerText = this.TransactionID;
             oNode = doc2.SelectSingleNode("AppliedToTxnAdd/PaymentAmount");
             oNode.InnerText = Total;
-            strLineResult = doc2.OuterXml.ToString();
+            strLineResult = doc2.OuterXml;
             // The single applied-to line is placed inside the payment element, just before its
             // closing tag.
             strResult = strResult.Replace("</BillPaymentCheckAdd>", strLineResult + "</BillPaymentCheckAdd>");
@@ -393,7 +393,7 @@ namespace VELMENO.QuickBooks.Integration.API
             oNode = doc.SelectSingleNode("QBXML/QBXMLMsgsRq/BillPaymentCreditCardAddRq/BillPaymentCreditCardAdd/RefNumber");
             oNode.InnerText = RefNumber;
 
-            strResult = doc.OuterXml.ToString();
+            strResult = doc.OuterXml;
 
             // Each dictionary entry adds one applied-to line with its own transaction ID and
             // amount, in dictionary order. An empty dictionary sends a payment with no applied
@@ -409,7 +409,7 @@ namespace VELMENO.QuickBooks.Integration.API
                 oNode = doc2.SelectSingleNode("AppliedToTxnAdd/PaymentAmount");
                 oNode.InnerText = strAmountPaid;
 
-                lineResult = doc2.OuterXml.ToString();
+                lineResult = doc2.OuterXml;
                 // Each line goes before the closing tag, so lines appear in the order they were
                 // added.
                 strResult = strResult.Replace("</BillPaymentCreditCardAdd>", lineResult + "</BillPaymentCreditCardAdd>");
@@ -446,7 +446,7 @@ namespace VELMENO.QuickBooks.Integration.API
             oNode = doc.SelectSingleNode("QBXML/QBXMLMsgsRq/BillPaymentCheckAddRq/BillPaymentCheckAdd/RefNumber");
             oNode.InnerText = RefNumber;
 
-            strResult = doc.OuterXml.ToString();            
+            strResult = doc.OuterXml;            
 
             // Each dictionary entry adds one applied-to line with its own transaction ID and
             // amount. An empty dictionary sends a payment with no applied lines.
@@ -461,7 +461,7 @@ namespace VELMENO.QuickBooks.Integration.API
                 oNode = doc2.SelectSingleNode("AppliedToTxnAdd/PaymentAmount");
                 oNode.InnerText = strAmountPaid;
 
-                lineResult = doc2.OuterXml.ToString();
+                lineResult = doc2.OuterXml;
                 strResult = strResult.Replace("</BillPaymentCheckAdd>", lineResult + "</BillPaymentCheckAdd>");
             }
 
@@ -496,7 +496,7 @@ namespace VELMENO.QuickBooks.Integration.API
             oNode.InnerText = AmountPaid;
 
             XmlDocument xdoc = new XmlDocument();
-            xdoc.LoadXml(doc.OuterXml.ToString());
+            xdoc.LoadXml(doc.OuterXml);
             return CheckResult2(ProcessRequest(xdoc), "CheckAdd");
         }
 
@@ -526,7 +526,7 @@ namespace VELMENO.QuickBooks.Integration.API
             oNode.InnerText = AmountPaid;
 
             XmlDocument xdoc = new XmlDocument();
-            xdoc.LoadXml(doc.OuterXml.ToString());
+            xdoc.LoadXml(doc.OuterXml);
             return CheckResult2(ProcessRequest(xdoc), "CreditCardChargeAdd");
         }
 
@@ -560,7 +560,7 @@ namespace VELMENO.QuickBooks.Integration.API
             oNode.InnerText = OrderDate;
             oNode = doc.SelectSingleNode("QBXML/QBXMLMsgsRq/BillAddRq/BillAdd/RefNumber");
             oNode.InnerText = OrderID;
-            strResult = doc.OuterXml.ToString();
+            strResult = doc.OuterXml;
 
             // Start Line Add
             if (string.IsNullOrEmpty(UserID))
@@ -588,7 +588,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
             oNode = doc.SelectSingleNode("ItemLineAdd/ClassRef/FullName");
             oNode.InnerText = Class;
-            strLineResult = doc.OuterXml.ToString();
+            strLineResult = doc.OuterXml;
             
             // The class is removed from the text after serialization, so the empty ClassRef never
             // reaches the request.
@@ -704,7 +704,7 @@ namespace VELMENO.QuickBooks.Integration.API
                             oNode.InnerText = "Vendor Invoice #: " + VendorInvoiceNumber;
                         }
                     }
-                    strOrderSummaryResult = xDoc.OuterXml.ToString();
+                    strOrderSummaryResult = xDoc.OuterXml;
                 }
 
                 string Class = "";
@@ -808,8 +808,8 @@ namespace VELMENO.QuickBooks.Integration.API
 
                 // Both documents keep their contents from earlier rows. Only the one matching the
                 // current row's branch is spliced.
-                lineResult = xdoc2.OuterXml.ToString();
-                lineAdd = xdoc1.OuterXml.ToString();
+                lineResult = xdoc2.OuterXml;
+                lineAdd = xdoc1.OuterXml;
                  
                 if (Class == "")
                     lineAdd = lineAdd.Replace("<ClassRef><FullName></FullName></ClassRef>", "");

@@ -162,7 +162,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
             //Log the XML Request
             LogHelper.LogMessageToFile("XML Request", true);
-            LogHelper.LogMessageToFile(LogHelper.IndentXMLString(XMLRequest.OuterXml.ToString()), false);
+            LogHelper.LogMessageToFile(LogHelper.IndentXMLString(XMLRequest.OuterXml), false);
             LogHelper.LogMessageToFile("", false);
 
             string strXMLRequest = XMLRequest.OuterXml;
@@ -186,7 +186,7 @@ namespace VELMENO.QuickBooks.Integration.API
 
                 //Log the XML Response
                 LogHelper.LogMessageToFile("XML Response", true);
-                LogHelper.LogMessageToFile(LogHelper.IndentXMLString(doc.OuterXml.ToString()), false);
+                LogHelper.LogMessageToFile(LogHelper.IndentXMLString(doc.OuterXml), false);
                 LogHelper.LogMessageToFile("", false);
 
                 // The document is returned whether or not QuickBooks reported an error. The

@@ -1133,7 +1133,7 @@ namespace VELMENO.QuickBooks.Integration
             catch(Exception ex)
             {
                 LogHelper.LogMessageToFile(ex.Message, "/" + this.GetType().FullName + ".cs", ex);
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -1218,7 +1218,7 @@ namespace VELMENO.QuickBooks.Integration
             catch (Exception ex)
             {
                 LogHelper.LogMessageToFile(ex.Message, "/" + this.GetType().FullName + ".cs", ex);
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -1273,7 +1273,7 @@ namespace VELMENO.QuickBooks.Integration
                         // the loop through the outer catch, and dtQBCustomers is left as it was.
                         LogHelper.LogMessageToFile("Error occured while loading customer with name: " + node.SelectSingleNode("Name").InnerText, "/" + this.GetType().FullName + ".cs", null);
                         LogHelper.LogMessageToFile(exc.Message, "/" + this.GetType().FullName + ".cs", exc);
-                        MessageBox.Show(exc.Message.ToString());
+                        MessageBox.Show(exc.Message);
                     }
 
                 }
@@ -1296,7 +1296,7 @@ namespace VELMENO.QuickBooks.Integration
                     {
                         LogHelper.LogMessageToFile("Error occured while loading vendors with name: " + node.SelectSingleNode("Name").InnerText, "/" + this.GetType().FullName + ".cs", null);
                         LogHelper.LogMessageToFile(exc.Message, "/" + this.GetType().FullName + ".cs", exc);
-                        MessageBox.Show(exc.Message.ToString());
+                        MessageBox.Show(exc.Message);
                     }
 
                 }
@@ -1320,7 +1320,7 @@ namespace VELMENO.QuickBooks.Integration
                     {
                         LogHelper.LogMessageToFile("Error occured while loading other names with name: " + node.SelectSingleNode("Name").InnerText, "/" + this.GetType().FullName + ".cs", null);
                         LogHelper.LogMessageToFile(exc.Message, "/" + this.GetType().FullName + ".cs", exc);
-                        MessageBox.Show(exc.Message.ToString());
+                        MessageBox.Show(exc.Message);
                     }
 
                 }
@@ -1331,7 +1331,7 @@ namespace VELMENO.QuickBooks.Integration
             catch (Exception ex)
             {
                 LogHelper.LogMessageToFile(ex.Message, "/" + this.GetType().FullName + ".cs", ex);
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             finally
             {

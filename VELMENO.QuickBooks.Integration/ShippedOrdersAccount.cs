@@ -357,7 +357,7 @@ namespace VELMENO.QuickBooks.Integration
             {
                 LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.JournalEntryV2AccountInfo.cs", ex);
 
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -494,7 +494,7 @@ namespace VELMENO.QuickBooks.Integration
             {
                 LogHelper.LogMessageToFile(ex.Message, "/VELMENO.QuickBooks.Integration.ShippedOrdersAccount.cs", ex);
 
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -256,12 +256,12 @@ namespace VELMENO.QuickBooks.Integration
         {
             // CB initilization
             ComboboxItem item = (ComboboxItem)comboBoxCompanies.SelectedItem;
-            string selectedText = item.Text.ToString();
+            string selectedText = item.Text;
             // The company filter is sent by its ID value, but the vendor filter is sent by its
             // display text.
             int selectedValue = Convert.ToInt32(item.Value);
             ComboboxItem item2 = (ComboboxItem)comboBoxVendors.SelectedItem;
-            string selectedText2 = item2.Text.ToString();
+            string selectedText2 = item2.Text;
             // Load the data
             GetInvoicePayments(selectedValue, selectedText2);
             // The lists are rebuilt after fetching, so they reflect the new rows while keeping the
@@ -412,9 +412,9 @@ namespace VELMENO.QuickBooks.Integration
                             string qbXMLMsgsRs = "QBXML/QBXMLMsgsRs/BillToPayQueryRs";
 
                             // Now let's check if there were errors using the qbpath
-                            string statusCode = BillsDoc.SelectSingleNode(qbXMLMsgsRs).Attributes["statusCode"].InnerText.ToString();
-                            string statusSeverity = BillsDoc.SelectSingleNode(qbXMLMsgsRs).Attributes["statusSeverity"].InnerText.ToString();
-                            string statusMessage = BillsDoc.SelectSingleNode(qbXMLMsgsRs).Attributes["statusMessage"].InnerText.ToString();
+                            string statusCode = BillsDoc.SelectSingleNode(qbXMLMsgsRs).Attributes["statusCode"].InnerText;
+                            string statusSeverity = BillsDoc.SelectSingleNode(qbXMLMsgsRs).Attributes["statusSeverity"].InnerText;
+                            string statusMessage = BillsDoc.SelectSingleNode(qbXMLMsgsRs).Attributes["statusMessage"].InnerText;
 
                             foreach (XmlNode BillNode in BillNodes)
                             {
