@@ -39,13 +39,11 @@ namespace VELMENO.QuickBooks.Integration.Tests
             var qb = new API.QuickBooks();
             qb.OpenConnection();
             XmlDocument open = qb.DoBillToPayQuery_XML("Acme Supply");
+            // Payment 9002 pays its one bill in two lines of the same invoice; together they pay it all.
+            XmlDocument globexOpen = qb.DoBillToPayQuery_XML("Globex Parts");
             qb.CloseConnection();
             Assert.Equal(new[] { "INV-1002" }, open.SelectNodes("QBXML/QBXMLMsgsRs/BillToPayQueryRs/BillToPayRet/BillToPay/RefNumber").Cast<XmlNode>().Select(n => n.InnerText));
-            // Payment 9002 pays its one bill in two lines of the same invoice; together they pay it all.
-            qb.OpenConnection();
-            open = qb.DoBillToPayQuery_XML("Globex Parts");
-            qb.CloseConnection();
-            Assert.Empty(open.SelectNodes("QBXML/QBXMLMsgsRs/BillToPayQueryRs/BillToPayRet"));
+            Assert.Empty(globexOpen.SelectNodes("QBXML/QBXMLMsgsRs/BillToPayQueryRs/BillToPayRet"));
         }
     }
 }
