@@ -103,10 +103,10 @@ namespace VELMENO.QuickBooks.Integration
     private void button2_Click(object sender, System.EventArgs e)
     { 
       XmlDocument xmlDoc = new XmlDocument();
-      string filepath = Path.GetFullPath(tbTestXML.Text);
+      string filepath = tbTestXML.Text;
       try
       {
-        xmlDoc.Load(filepath);
+        xmlDoc.Load(Path.GetFullPath(filepath));
       }
       catch (Exception Ex)
       {

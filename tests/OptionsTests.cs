@@ -99,6 +99,12 @@ namespace VELMENO.QuickBooks.Integration.Tests
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "<?xml version=\"1.0\"?><?qbxml version=\"2.0\"?><QBXML><QBXMLMsgsRq onError=\"stopOnError\"><AccountAddRq><AccountAdd><Name>" + name + "</Name><AccountType>Bank</AccountType></AccountAdd></AccountAddRq></QBXMLMsgsRq></QBXML>");
             Options options = Open();
+            using (var dialogs = new Dialogs())
+            {
+                // No file chosen yet: the empty path is refused with a message.
+                options.Raise("button2_Click");
+                Assert.Contains("Can't load document", Assert.Single(dialogs.Texts));
+            }
             options.Get<TextBox>("tbTestXML").Text = file;
             using (var dialogs = new Dialogs())
             {
