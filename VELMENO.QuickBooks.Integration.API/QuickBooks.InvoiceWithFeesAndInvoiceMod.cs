@@ -160,7 +160,8 @@ namespace VELMENO.QuickBooks.Integration.API {
 			XmlNodeList fullName = xiQuery.SelectNodes("/QBXML/QBXMLMsgsRs/InvoiceQueryRs/InvoiceRet/InvoiceLineRet/ItemRef/FullName");
 			int intCountLineID = txnLineID.Count;
 			string strLineID, strLineEntry, strLineEntryDelete;
-			// Each existing line is listed by its TxnLineID alone in the modify request.
+			// Existing lines are not spliced into the modify request: a request that lists any line
+			// deletes the lines it leaves out, and one listed by its TxnLineID alone would be kept.
 			for (int i = 0; i < intCountLineID; i++) {
 					xmlNode = txnLineID.Item(i);
 					strLineID = xmlNode.InnerText;
@@ -168,7 +169,6 @@ namespace VELMENO.QuickBooks.Integration.API {
 					xmlNode = xiLineModDelete.SelectSingleNode("InvoiceLineMod/TxnLineID");
 					xmlNode.InnerText = strLineID;
 					strLineEntryDelete = xiLineModDelete.OuterXml;
-					strTxML = strTxML.Replace("</InvoiceMod>", strLineEntryDelete + "</InvoiceMod>");
 			}
 
 

@@ -200,6 +200,9 @@ namespace Interop.QBXMLRP2
             XElement ret = records.FirstOrDefault(r => (string)r.Element(idName) == (string)mod.Element(idName));
             if (ret == null) { error = "Object \"" + (string)mod.Element(idName) + "\" specified in the request cannot be found."; return 3120; }
             if ((string)ret.Element("EditSequence") != (string)mod.Element("EditSequence")) { error = "The provided edit sequence \"" + (string)mod.Element("EditSequence") + "\" is out-of-date."; return 3200; }
+            // Once a request lists any line, the lines it leaves out are deleted.
+            string[] listed = mod.Elements().Where(e => e.Name.LocalName.EndsWith("LineMod")).Select(e => (string)e.Element("TxnLineID")).ToArray();
+            if (listed.Length > 0) ret.Elements().Where(l => l.Name.LocalName.EndsWith("LineRet") && !listed.Contains((string)l.Element("TxnLineID"))).Remove();
             foreach (XElement e in mod.Elements().Where(e => e.Name != idName && e.Name != "EditSequence"))
             {
                 XElement returned = Returned(e);
