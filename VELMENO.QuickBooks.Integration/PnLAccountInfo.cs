@@ -236,7 +236,7 @@ namespace VELMENO.QuickBooks.Integration
                     dgvPnLEntries.Rows[i].Cells[6].Value = dtAccounts.Rows[i]["JournalEntryType"];
                     // The total is summed over all shipped orders, not filtered by company or
                     // channel.
-                    decimal amt = (PnLJournalEntryAdd.dtShippedOrders.Compute("Sum([" + dtAccounts.Rows[i]["JournalEntryType"].ToString() + "])", "") == DBNull.Value) ? 0 : Convert.ToDecimal(PnLJournalEntryAdd.dtShippedOrders.Compute("Sum([" + dtAccounts.Rows[i]["JournalEntryType"].ToString() + "])", ""));
+                    decimal amt = (!drc.Contains(dtAccounts.Rows[i]["JournalEntryType"].ToString()) || PnLJournalEntryAdd.dtShippedOrders.Compute("Sum([" + dtAccounts.Rows[i]["JournalEntryType"].ToString() + "])", "") == DBNull.Value) ? 0 : Convert.ToDecimal(PnLJournalEntryAdd.dtShippedOrders.Compute("Sum([" + dtAccounts.Rows[i]["JournalEntryType"].ToString() + "])", ""));
                     dgvPnLEntries.Rows[i].Cells[7].Value = amt;
                     dgvPnLEntries.Rows[i].Cells[8].Value = "Total " + dtAccounts.Rows[i]["JournalEntryType"]?.ToString() + " for period " + startDate + " thru " + endDate;
                     // Keeps the table's Amount and Memo in step with what the grid shows.
